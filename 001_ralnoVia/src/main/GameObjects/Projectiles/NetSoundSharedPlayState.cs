@@ -1,0 +1,7 @@
+namespace Quareno.GameObjects.Sound
+{
+    internal class NetSoundSharedPlayState
+    {
+        internal int finishedFrame = -1;
+    }
+}
