@@ -1,4 +1,4 @@
-using FixedMath;
+using FixMath.NET;
 using Serilog;
 using Quareno.GameLogics;
 using Quareno.GameObjects.Input;
