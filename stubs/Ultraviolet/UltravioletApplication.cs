@@ -2,6 +2,7 @@
 // 60 frames a second with no window; the commands of the stdin driver run on that loop.
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Threading;
 
 namespace Ultraviolet
@@ -18,13 +19,16 @@ namespace Ultraviolet
         protected virtual void OnDrawing(UltravioletTime time) { }
         protected virtual void OnShutdown() { }
 
-        public void Run()
+        public void Run() => Run(Console.In, Console.Out);
+
+        /// <summary>Runs the application driven by the commands read from input; the driver writes to output.</summary>
+        public void Run(TextReader input, TextWriter output)
         {
             Ultraviolet = new UltravioletContext();
             OnInitialized();
             OnLoadingContent();
 
-            var driver = new Driver(Ultraviolet, Console.In, Console.Out);
+            var driver = new Driver(Ultraviolet, input, output);
             var time = new UltravioletTime();
             var clock = Stopwatch.StartNew();
             var next = TimeSpan.Zero;
@@ -34,8 +38,10 @@ namespace Ultraviolet
                 time.TotalTime = clock.Elapsed;
                 Ultraviolet.RunWorkItems();
                 driver.RunFrame();
+                Ultraviolet.GetScreens().Update(time);
                 OnUpdating(time);
                 OnDrawing(time);
+                Ultraviolet.GetScreens().Draw(time, null);
 
                 next += FrameTime;
                 var wait = next - clock.Elapsed;
@@ -44,6 +50,7 @@ namespace Ultraviolet
                 else
                     next = clock.Elapsed;
             }
+            Ultraviolet.GetScreens().CloseAll();
             OnShutdown();
         }
 

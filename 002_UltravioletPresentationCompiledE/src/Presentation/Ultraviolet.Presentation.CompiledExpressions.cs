@@ -659,7 +659,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
 	                return (value as global::Ultraviolet.Presentation.UIElement).UvmlName;
 	            }
 	        }
-	        public global::Ultraviolet.Presentation.Views.PresentationFoundationView View
+	        public global::Ultraviolet.Presentation.PresentationFoundationView View
 	        {
 	            get
 	            {
@@ -1034,28 +1034,28 @@ namespace Ultraviolet.Presentation.CompiledExpressions
 	                return (value as global::Ultraviolet.Presentation.UIElement).AreAnyCursorsDirectlyOver;
 	            }
 	        }
-	        public global::Ultraviolet.Presentation.Collections.TouchesCollection TouchesCaptured
+	        public global::Ultraviolet.Presentation.TouchesCollection TouchesCaptured
 	        {
 	            get
 	            {
 	                return (value as global::Ultraviolet.Presentation.UIElement).TouchesCaptured;
 	            }
 	        }
-	        public global::Ultraviolet.Presentation.Collections.TouchesCollection TouchesCapturedWithin
+	        public global::Ultraviolet.Presentation.TouchesCollection TouchesCapturedWithin
 	        {
 	            get
 	            {
 	                return (value as global::Ultraviolet.Presentation.UIElement).TouchesCapturedWithin;
 	            }
 	        }
-	        public global::Ultraviolet.Presentation.Collections.TouchesCollection TouchesOver
+	        public global::Ultraviolet.Presentation.TouchesCollection TouchesOver
 	        {
 	            get
 	            {
 	                return (value as global::Ultraviolet.Presentation.UIElement).TouchesOver;
 	            }
 	        }
-	        public global::Ultraviolet.Presentation.Collections.TouchesCollection TouchesDirectlyOver
+	        public global::Ultraviolet.Presentation.TouchesCollection TouchesDirectlyOver
 	        {
 	            get
 	            {

@@ -1,8 +1,8 @@
 namespace Ultraviolet.Presentation.CompiledExpressions
 {
     [System.CLSCompliant(false)]
-    [Ultraviolet.Presentation.CompiledExpressions.WrappedDataSourceAttribute(typeof(Ultraviolet.Presentation.Controls.Primitives.ToggleButton))]
-    public sealed class __Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2 : Ultraviolet.Presentation.CompiledExpressions.CompiledDataSourceWrapper
+    [Ultraviolet.Presentation.WrappedDataSourceAttribute(typeof(Ultraviolet.Presentation.Controls.Primitives.ToggleButton))]
+    public sealed class __Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2 : Ultraviolet.Presentation.CompiledDataSourceWrapper
     {
         private readonly Ultraviolet.Presentation.Controls.Primitives.ToggleButton value;
 
@@ -1563,7 +1563,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
 
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{Background}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.Documents.TextElement), SimpleDependencyPropertyName = "Background")]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{Background}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.Documents.TextElement), SimpleDependencyPropertyName = "Background")]
         public Ultraviolet.Color __UPF_Expression0
         {
             get
@@ -1576,7 +1576,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
 
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{Padding}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.FrameworkElement), SimpleDependencyPropertyName = "Padding")]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{Padding}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.FrameworkElement), SimpleDependencyPropertyName = "Padding")]
         public Ultraviolet.Presentation.Thickness __UPF_Expression1
         {
             get
@@ -1589,7 +1589,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
 
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{HorizontalContentAlignment}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName = "HorizontalContentAlignment")]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{HorizontalContentAlignment}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName = "HorizontalContentAlignment")]
         public Ultraviolet.Presentation.HorizontalAlignment __UPF_Expression2
         {
             get
@@ -1602,7 +1602,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
 
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{VerticalContentAlignment}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName = "VerticalContentAlignment")]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{VerticalContentAlignment}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName = "VerticalContentAlignment")]
         public Ultraviolet.Presentation.VerticalAlignment __UPF_Expression3
         {
             get
@@ -1615,7 +1615,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
 
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{IsFocusVisualVisible ? 1 : 0}}", SimpleDependencyPropertyOwner = null, SimpleDependencyPropertyName = null)]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{IsFocusVisualVisible ? 1 : 0}}", SimpleDependencyPropertyOwner = null, SimpleDependencyPropertyName = null)]
         public System.Single __UPF_Expression4
         {
             get
@@ -1624,79 +1624,79 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Color> __Get__UPF_Expression0 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Color>((vm) =>
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Color> __Get__UPF_Expression0 = new Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Color>((vm) =>
         {
             return (((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).__UPF_Expression0);
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<Ultraviolet.Color> __Set__UPF_Expression0 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<Ultraviolet.Color>((vm, value) =>
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<Ultraviolet.Color> __Set__UPF_Expression0 = new Ultraviolet.Presentation.DataBindingSetter<Ultraviolet.Color>((vm, value) =>
         {
             ((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).__UPF_Expression0 = value;
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Presentation.Thickness> __Get__UPF_Expression1 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Presentation.Thickness>((vm) =>
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Presentation.Thickness> __Get__UPF_Expression1 = new Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Presentation.Thickness>((vm) =>
         {
             return (((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).__UPF_Expression1);
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<Ultraviolet.Presentation.Thickness> __Set__UPF_Expression1 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<Ultraviolet.Presentation.Thickness>((vm, value) =>
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<Ultraviolet.Presentation.Thickness> __Set__UPF_Expression1 = new Ultraviolet.Presentation.DataBindingSetter<Ultraviolet.Presentation.Thickness>((vm, value) =>
         {
             ((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).__UPF_Expression1 = value;
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Presentation.HorizontalAlignment> __Get__UPF_Expression2 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Presentation.HorizontalAlignment>((vm) =>
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Presentation.HorizontalAlignment> __Get__UPF_Expression2 = new Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Presentation.HorizontalAlignment>((vm) =>
         {
             return (((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).__UPF_Expression2);
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<Ultraviolet.Presentation.HorizontalAlignment> __Set__UPF_Expression2 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<Ultraviolet.Presentation.HorizontalAlignment>((vm, value) =>
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<Ultraviolet.Presentation.HorizontalAlignment> __Set__UPF_Expression2 = new Ultraviolet.Presentation.DataBindingSetter<Ultraviolet.Presentation.HorizontalAlignment>((vm, value) =>
         {
             ((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).__UPF_Expression2 = value;
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Presentation.VerticalAlignment> __Get__UPF_Expression3 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Presentation.VerticalAlignment>((vm) =>
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Presentation.VerticalAlignment> __Get__UPF_Expression3 = new Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Presentation.VerticalAlignment>((vm) =>
         {
             return (((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).__UPF_Expression3);
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<Ultraviolet.Presentation.VerticalAlignment> __Set__UPF_Expression3 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<Ultraviolet.Presentation.VerticalAlignment>((vm, value) =>
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<Ultraviolet.Presentation.VerticalAlignment> __Set__UPF_Expression3 = new Ultraviolet.Presentation.DataBindingSetter<Ultraviolet.Presentation.VerticalAlignment>((vm, value) =>
         {
             ((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).__UPF_Expression3 = value;
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<System.Single> __Get__UPF_Expression4 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<System.Single>((vm) =>
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<System.Single> __Get__UPF_Expression4 = new Ultraviolet.Presentation.DataBindingGetter<System.Single>((vm) =>
         {
             return (((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).__UPF_Expression4);
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<System.Object> __GetContent = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<System.Object>((vm) =>
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<System.Object> __GetContent = new Ultraviolet.Presentation.DataBindingGetter<System.Object>((vm) =>
         {
             return (((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).Content);
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<System.String> __GetContentStringFormat = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<System.String>((vm) =>
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<System.String> __GetContentStringFormat = new Ultraviolet.Presentation.DataBindingGetter<System.String>((vm) =>
         {
             return (((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).ContentStringFormat);
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<System.Object> __SetContent = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<System.Object>((vm, value) =>
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<System.Object> __SetContent = new Ultraviolet.Presentation.DataBindingSetter<System.Object>((vm, value) =>
         {
             ((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).Content = value;
         }
         );
 
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<System.String> __SetContentStringFormat = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<System.String>((vm, value) =>
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<System.String> __SetContentStringFormat = new Ultraviolet.Presentation.DataBindingSetter<System.String>((vm, value) =>
         {
             ((Ultraviolet.Presentation.CompiledExpressions.__Wrapper_ToggleButton_9a3b75babac3423db5f6f9e38e530ac2)vm).ContentStringFormat = value;
         }

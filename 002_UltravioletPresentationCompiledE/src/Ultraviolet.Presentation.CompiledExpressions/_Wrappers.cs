@@ -14,8 +14,8 @@ using Ultraviolet.Presentation.Styles;
 namespace Ultraviolet.Presentation.CompiledExpressions
 {
     [global::System.CLSCompliant(false)]
-    [Ultraviolet.Presentation.CompiledExpressions.WrappedDataSourceAttribute(typeof(global::Ultraviolet.Presentation.Controls.Primitives.VScrollBar))]
-    public sealed class __Wrapper_VScrollBar_a141687338ab4af7ad5519c5297414d9 : Ultraviolet.Presentation.CompiledExpressions.CompiledDataSourceWrapper
+    [Ultraviolet.Presentation.WrappedDataSourceAttribute(typeof(global::Ultraviolet.Presentation.Controls.Primitives.VScrollBar))]
+    public sealed class __Wrapper_VScrollBar_a141687338ab4af7ad5519c5297414d9 : Ultraviolet.Presentation.CompiledDataSourceWrapper
     {
         private readonly global::Ultraviolet.Presentation.Controls.Primitives.VScrollBar value;
         
@@ -27,34 +27,34 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         
         public override object WrappedDataSource => value;
         
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute(@"{{CanBeDecreased}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase), SimpleDependencyPropertyName = "CanBeDecreased")]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute(@"{{CanBeDecreased}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase), SimpleDependencyPropertyName = "CanBeDecreased")]
         public bool __UPF_Expression0 => this.GetValue<System.Boolean>(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase.CanBeDecreasedProperty);
         
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute(@"{{ViewportSize}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.ScrollBar), SimpleDependencyPropertyName = "ViewportSize")]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute(@"{{ViewportSize}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.ScrollBar), SimpleDependencyPropertyName = "ViewportSize")]
         public double __UPF_Expression1 {
             get { return (System.Double)this.GetValue<System.Double>(global::Ultraviolet.Presentation.Controls.Primitives.ScrollBar.ViewportSizeProperty); }
             set { this.SetValue<System.Double>(global::Ultraviolet.Presentation.Controls.Primitives.ScrollBar.ViewportSizeProperty, value); }
         }
         
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute(@"{{Minimum}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase), SimpleDependencyPropertyName = "Minimum")]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute(@"{{Minimum}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase), SimpleDependencyPropertyName = "Minimum")]
         public double __UPF_Expression2 {
             get { return (System.Double)this.GetValue<System.Double>(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase.MinimumProperty); }
             set { this.SetValue<System.Double>(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase.MinimumProperty, value); }
         }
         
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute(@"{{Maximum}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase), SimpleDependencyPropertyName = "Maximum")]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute(@"{{Maximum}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase), SimpleDependencyPropertyName = "Maximum")]
         public double __UPF_Expression3 {
             get { return (System.Double)this.GetValue<System.Double>(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase.MaximumProperty); }
             set { this.SetValue<System.Double>(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase.MaximumProperty, value); }
         }
         
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute(@"{{Value}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase), SimpleDependencyPropertyName = "Value")]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute(@"{{Value}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase), SimpleDependencyPropertyName = "Value")]
         public double __UPF_Expression4 {
             get { return (System.Double)this.GetValue<System.Double>(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase.ValueProperty); }
             set { this.SetValue<System.Double>(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase.ValueProperty, value); }
         }
         
-        [Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute(@"{{CanBeIncreased}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase), SimpleDependencyPropertyName = "CanBeIncreased")]
+        [Ultraviolet.Presentation.CompiledBindingExpressionAttribute(@"{{CanBeIncreased}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase), SimpleDependencyPropertyName = "CanBeIncreased")]
         public bool __UPF_Expression5 => this.GetValue<System.Boolean>(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase.CanBeIncreasedProperty);
         
         public static readonly Ultraviolet.Presentation.DataBindingGetter<System.Boolean> __Get__UPF_Expression0 = (vm) => ((__Wrapper_VScrollBar_a141687338ab4af7ad5519c5297414d9)vm).__UPF_Expression0;

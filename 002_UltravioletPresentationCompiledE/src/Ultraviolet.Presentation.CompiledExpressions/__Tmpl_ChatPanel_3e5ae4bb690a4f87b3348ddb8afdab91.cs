@@ -37,7 +37,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions {
             set { this.value.name = value; }
         }
 
-        [global::Ultraviolet.Presentation.Attributes.CompiledBindingExpressionAttribute("{{name}}",
+        [global::Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{name}}",
             SimpleDependencyPropertyOwner = null,
             SimpleDependencyPropertyName  = null
         )]

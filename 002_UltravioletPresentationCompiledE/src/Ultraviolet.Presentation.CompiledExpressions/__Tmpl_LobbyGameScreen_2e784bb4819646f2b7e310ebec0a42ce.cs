@@ -23,23 +23,23 @@ namespace Ultraviolet.Presentation.CompiledExpressions {
         public override object WrappedDataSource { get { return value; } }
 
         #region Handlers
-        public void HandleKeyDown(global::Ultraviolet.Presentation.DependencyObject dobj, global::Ultraviolet.Input.KeyboardDevice device, global::Ultraviolet.Input.Key key, global::Ultraviolet.Presentation.Input.ModifierKeys modifiers, global::Ultraviolet.Presentation.Input.RoutedEventData data) {
+        public void HandleKeyDown(global::Ultraviolet.Presentation.DependencyObject dobj, global::Ultraviolet.Input.KeyboardDevice device, global::Ultraviolet.Input.Key key, global::Ultraviolet.Presentation.Input.ModifierKeys modifiers, global::Ultraviolet.Presentation.RoutedEventData data) {
             value.HandleKeyDown(dobj, device, key, modifiers, data);
         }
 
-        public void HandleViewOpened(global::Ultraviolet.Presentation.DependencyObject dobj, global::Ultraviolet.Presentation.Input.RoutedEventData data) {
+        public void HandleViewOpened(global::Ultraviolet.Presentation.DependencyObject dobj, global::Ultraviolet.Presentation.RoutedEventData data) {
             value.HandleViewOpened(dobj, data);
         }
 
-        public void HandleViewClosed(global::Ultraviolet.Presentation.DependencyObject dobj, global::Ultraviolet.Presentation.Input.RoutedEventData data) {
+        public void HandleViewClosed(global::Ultraviolet.Presentation.DependencyObject dobj, global::Ultraviolet.Presentation.RoutedEventData data) {
             value.HandleViewClosed(dobj, data);
         }
 
-        public void BecomePlayerButtonPressed(global::Ultraviolet.Presentation.DependencyObject element, global::Ultraviolet.Presentation.Input.RoutedEventData data) {
+        public void BecomePlayerButtonPressed(global::Ultraviolet.Presentation.DependencyObject element, global::Ultraviolet.Presentation.RoutedEventData data) {
             value.BecomePlayerButtonPressed(element, data);
         }
 
-        public void StartGameButtonPressed(global::Ultraviolet.Presentation.DependencyObject element, global::Ultraviolet.Presentation.Input.RoutedEventData data) {
+        public void StartGameButtonPressed(global::Ultraviolet.Presentation.DependencyObject element, global::Ultraviolet.Presentation.RoutedEventData data) {
             value.StartGameButtonPressed(element, data);
         }
         #endregion
@@ -54,7 +54,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions {
             set { this.value.startButtonEnabled = value; }
         }
 
-        [global::Ultraviolet.Presentation.Attributes.CompiledBindingExpressionAttribute("{{joinButtonEnabled}}",
+        [global::Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{joinButtonEnabled}}",
             SimpleDependencyPropertyOwner = null,
             SimpleDependencyPropertyName  = null
         )]
@@ -63,7 +63,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions {
             set { joinButtonEnabled = value; }
         }
 
-        [global::Ultraviolet.Presentation.Attributes.CompiledBindingExpressionAttribute("{{startButtonEnabled}}",
+        [global::Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{startButtonEnabled}}",
             SimpleDependencyPropertyOwner = null,
             SimpleDependencyPropertyName  = null
         )]

@@ -33,12 +33,12 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
         
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double> __Get__UPF_Expression0 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<double> __Get__UPF_Expression0 = new Ultraviolet.Presentation.DataBindingGetter<double>(
             (vm) =>
             {
                 return ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression0;
             });
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double> __Set__UPF_Expression0 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<double> __Set__UPF_Expression0 = new Ultraviolet.Presentation.DataBindingSetter<double>(
             (vm, value) =>
             {
                 ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression0 = value; ;
@@ -52,7 +52,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
         
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Presentation.Visibility> __Get__UPF_Expression1 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Presentation.Visibility>(
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Presentation.Visibility> __Get__UPF_Expression1 = new Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Presentation.Visibility>(
             (vm) =>
             {
                 return ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression1;
@@ -70,12 +70,12 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
         
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<bool> __Get__UPF_Expression2 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<bool>(
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<bool> __Get__UPF_Expression2 = new Ultraviolet.Presentation.DataBindingGetter<bool>(
             (vm) =>
             {
                 return ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression2;
             });
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<bool> __Set__UPF_Expression2 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<bool>(
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<bool> __Set__UPF_Expression2 = new Ultraviolet.Presentation.DataBindingSetter<bool>(
             (vm, value) =>
             {
                 ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression2 = value; ;
@@ -93,12 +93,12 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
         
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double> __Get__UPF_Expression3 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<double> __Get__UPF_Expression3 = new Ultraviolet.Presentation.DataBindingGetter<double>(
             (vm) =>
             {
                 return ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression3;
             });
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double> __Set__UPF_Expression3 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<double> __Set__UPF_Expression3 = new Ultraviolet.Presentation.DataBindingSetter<double>(
             (vm, value) =>
             {
                 ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression3 = value; ;
@@ -116,12 +116,12 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
         
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double> __Get__UPF_Expression4 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<double> __Get__UPF_Expression4 = new Ultraviolet.Presentation.DataBindingGetter<double>(
             (vm) =>
             {
                 return ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression4;
             });
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double> __Set__UPF_Expression4 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<double> __Set__UPF_Expression4 = new Ultraviolet.Presentation.DataBindingSetter<double>(
             (vm, value) =>
             {
                 ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression4 = value; ;
@@ -139,12 +139,12 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
         
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double> __Get__UPF_Expression5 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<double> __Get__UPF_Expression5 = new Ultraviolet.Presentation.DataBindingGetter<double>(
             (vm) =>
             {
                 return ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression5;
             });
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double> __Set__UPF_Expression5 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<double> __Set__UPF_Expression5 = new Ultraviolet.Presentation.DataBindingSetter<double>(
             (vm, value) =>
             {
                 ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression5 = value; ;
@@ -162,12 +162,12 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
         
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double> __Get__UPF_Expression6 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<double> __Get__UPF_Expression6 = new Ultraviolet.Presentation.DataBindingGetter<double>(
             (vm) =>
             {
                 return ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression6;
             });
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double> __Set__UPF_Expression6 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<double> __Set__UPF_Expression6 = new Ultraviolet.Presentation.DataBindingSetter<double>(
             (vm, value) =>
             {
                 ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression6 = value; ;
@@ -185,12 +185,12 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
         
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double> __Get__UPF_Expression7 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<double> __Get__UPF_Expression7 = new Ultraviolet.Presentation.DataBindingGetter<double>(
             (vm) =>
             {
                 return ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression7;
             });
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double> __Set__UPF_Expression7 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double>(
+        public static readonly Ultraviolet.Presentation.DataBindingSetter<double> __Set__UPF_Expression7 = new Ultraviolet.Presentation.DataBindingSetter<double>(
             (vm, value) =>
             {
                 ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression7 = value; ;
@@ -204,7 +204,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
         
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<float> __Get__UPF_Expression8 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<float>(
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<float> __Get__UPF_Expression8 = new Ultraviolet.Presentation.DataBindingGetter<float>(
             (vm) =>
             {
                 return ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression8;
@@ -218,7 +218,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
         
-        public static readonly Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Presentation.Visibility> __Get__UPF_Expression9 = new Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<Ultraviolet.Presentation.Visibility>(
+        public static readonly Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Presentation.Visibility> __Get__UPF_Expression9 = new Ultraviolet.Presentation.DataBindingGetter<Ultraviolet.Presentation.Visibility>(
             (vm) =>
             {
                 return ((__Wrapper_HSlider_7791f045bc924294b57d64eb58b75df6)vm).__UPF_Expression9;

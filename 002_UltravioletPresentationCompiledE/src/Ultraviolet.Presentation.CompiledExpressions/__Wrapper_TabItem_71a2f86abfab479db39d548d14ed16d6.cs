@@ -903,16 +903,16 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         public bool AreAnyCursorsDirectlyOver => value.AreAnyCursorsDirectlyOver;
         
         /// <summary>Gets a collection of touches captured by this element, if any.</summary>
-        public global::Ultraviolet.Presentation.Input.TouchesCollection TouchesCaptured => value.TouchesCaptured;
+        public global::Ultraviolet.Presentation.TouchesCollection TouchesCaptured => value.TouchesCaptured;
         
         /// <summary>Gets a collection of touches captured by this element or any of its descendants, if any.</summary>
-        public global::Ultraviolet.Presentation.Input.TouchesCollection TouchesCapturedWithin => value.TouchesCapturedWithin;
+        public global::Ultraviolet.Presentation.TouchesCollection TouchesCapturedWithin => value.TouchesCapturedWithin;
         
         /// <summary>Gets a collection of touches that are currently over this element.</summary>
-        public global::Ultraviolet.Presentation.Input.TouchesCollection TouchesOver => value.TouchesOver;
+        public global::Ultraviolet.Presentation.TouchesCollection TouchesOver => value.TouchesOver;
         
         /// <summary>Gets a collection of touches that are currently directly over this element.</summary>
-        public global::Ultraviolet.Presentation.Input.TouchesCollection TouchesDirectlyOver => value.TouchesDirectlyOver;
+        public global::Ultraviolet.Presentation.TouchesCollection TouchesDirectlyOver => value.TouchesDirectlyOver;
         
         /// <summary>Identifies the <see cref="global::Ultraviolet.Presentation.Controls.TabItem.IsSelected"/> dependency property.</summary>
         public static global::Ultraviolet.Presentation.DependencyProperty IsSelectedProperty => global::Ultraviolet.Presentation.Controls.TabItem.IsSelectedProperty;
@@ -922,28 +922,28 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         
         /// <summary>Identifies the <see cref="global::Ultraviolet.Presentation.Controls.TabItem.SelectedByUserEvent"/> routed event.</summary>
         public static global::Ultraviolet.Presentation.RoutedEvent SelectedByUserEvent => global::Ultraviolet.Presentation.Controls.TabItem.SelectedByUserEvent;
-        [global::Ultraviolet.Presentation.Components.CompiledBindingExpression("{{HorizontalContentAlignment}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName = "HorizontalContentAlignment")]
+        [global::Ultraviolet.Presentation.CompiledBindingExpression("{{HorizontalContentAlignment}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName = "HorizontalContentAlignment")]
         public HorizontalAlignment __UPF_Expression0
         {
             get => GetValue<HorizontalAlignment>(global::Ultraviolet.Presentation.Controls.Control.HorizontalContentAlignmentProperty);
 
             set => SetValue<HorizontalAlignment>(global::Ultraviolet.Presentation.Controls.Control.HorizontalContentAlignmentProperty, value);
         }
-        [global::Ultraviolet.Presentation.Components.CompiledBindingExpression("{{VerticalContentAlignment}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName = "VerticalContentAlignment")]
+        [global::Ultraviolet.Presentation.CompiledBindingExpression("{{VerticalContentAlignment}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName = "VerticalContentAlignment")]
         public VerticalAlignment __UPF_Expression1
         {
             get => GetValue<VerticalAlignment>(global::Ultraviolet.Presentation.Controls.Control.VerticalContentAlignmentProperty);
 
             set => SetValue<VerticalAlignment>(global::Ultraviolet.Presentation.Controls.Control.VerticalContentAlignmentProperty, value);
         }
-        [global::Ultraviolet.Presentation.Components.CompiledBindingExpression("{{Padding}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.FrameworkElement), SimpleDependencyPropertyName = "Padding")]
+        [global::Ultraviolet.Presentation.CompiledBindingExpression("{{Padding}}", SimpleDependencyPropertyOwner = typeof(Ultraviolet.Presentation.FrameworkElement), SimpleDependencyPropertyName = "Padding")]
         public Thickness __UPF_Expression2
         {
             get => GetValue<Thickness>(global::Ultraviolet.Presentation.FrameworkElement.PaddingProperty);
 
             set => SetValue<Thickness>(global::Ultraviolet.Presentation.FrameworkElement.PaddingProperty, value);
         }
-        [global::Ultraviolet.Presentation.Components.CompiledBindingExpression("{{IsFocusVisualVisible ? 1 : 0}}", SimpleDependencyPropertyOwner = null, SimpleDependencyPropertyName = null)]
+        [global::Ultraviolet.Presentation.CompiledBindingExpression("{{IsFocusVisualVisible ? 1 : 0}}", SimpleDependencyPropertyOwner = null, SimpleDependencyPropertyName = null)]
         public float __UPF_Expression3 => IsFocusVisualVisible ? 1 : 0;
         public static readonly DataBindingGetter<HorizontalAlignment> __Get__UPF_Expression0 = new DataBindingGetter<HorizontalAlignment>((object vm) => ((__Wrapper_TabItem_71a2f86abfab479db39d548d14ed16d6)vm).__UPF_Expression0);
         public static readonly DataBindingSetter<HorizontalAlignment> __Set__UPF_Expression0 = new DataBindingSetter<HorizontalAlignment>((object vm, HorizontalAlignment value) => ((__Wrapper_TabItem_71a2f86abfab479db39d548d14ed16d6)vm).__UPF_Expression0 = value);

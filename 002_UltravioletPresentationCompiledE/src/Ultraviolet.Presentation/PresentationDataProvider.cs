@@ -31,8 +31,8 @@ namespace Ultraviolet.Presentation.CompiledExpressions
                 this.SetValue<global::Ultraviolet.Presentation.HorizontalAlignment>(global::Ultraviolet.Presentation.Controls.Control.HorizontalContentAlignmentProperty, value);
             }
         }
-        public static readonly global::Ultraviolet.UI.DataBindingGetter<global::Ultraviolet.Presentation.HorizontalAlignment> __Get__UPF_Expression1 = new global::Ultraviolet.UI.DataBindingGetter<global::Ultraviolet.Presentation.HorizontalAlignment>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression1);
-        public static readonly global::Ultraviolet.UI.DataBindingSetter<global::Ultraviolet.Presentation.HorizontalAlignment> __Set__UPF_Expression1 = new global::Ultraviolet.UI.DataBindingSetter<global::Ultraviolet.Presentation.HorizontalAlignment>((vm, value) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression1 = value);
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<global::Ultraviolet.Presentation.HorizontalAlignment> __Get__UPF_Expression1 = new global::Ultraviolet.Presentation.DataBindingGetter<global::Ultraviolet.Presentation.HorizontalAlignment>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression1);
+        public static readonly global::Ultraviolet.Presentation.DataBindingSetter<global::Ultraviolet.Presentation.HorizontalAlignment> __Set__UPF_Expression1 = new global::Ultraviolet.Presentation.DataBindingSetter<global::Ultraviolet.Presentation.HorizontalAlignment>((vm, value) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression1 = value);
         [CompiledBindingExpression("{{VerticalContentAlignment}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName = "VerticalContentAlignment")]
         public global::Ultraviolet.Presentation.VerticalAlignment __UPF_Expression2
         {
@@ -45,8 +45,8 @@ namespace Ultraviolet.Presentation.CompiledExpressions
                 this.SetValue<global::Ultraviolet.Presentation.VerticalAlignment>(global::Ultraviolet.Presentation.Controls.Control.VerticalContentAlignmentProperty, value);
             }
         }
-        public static readonly global::Ultraviolet.UI.DataBindingGetter<global::Ultraviolet.Presentation.VerticalAlignment> __Get__UPF_Expression2 = new global::Ultraviolet.UI.DataBindingGetter<global::Ultraviolet.Presentation.VerticalAlignment>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression2);
-        public static readonly global::Ultraviolet.UI.DataBindingSetter<global::Ultraviolet.Presentation.VerticalAlignment> __Set__UPF_Expression2 = new global::Ultraviolet.UI.DataBindingSetter<global::Ultraviolet.Presentation.VerticalAlignment>((vm, value) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression2 = value);
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<global::Ultraviolet.Presentation.VerticalAlignment> __Get__UPF_Expression2 = new global::Ultraviolet.Presentation.DataBindingGetter<global::Ultraviolet.Presentation.VerticalAlignment>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression2);
+        public static readonly global::Ultraviolet.Presentation.DataBindingSetter<global::Ultraviolet.Presentation.VerticalAlignment> __Set__UPF_Expression2 = new global::Ultraviolet.Presentation.DataBindingSetter<global::Ultraviolet.Presentation.VerticalAlignment>((vm, value) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression2 = value);
         [CompiledBindingExpression("{{Padding}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.FrameworkElement), SimpleDependencyPropertyName = "Padding")]
         public global::Ultraviolet.Presentation.Thickness __UPF_Expression3
         {
@@ -59,8 +59,8 @@ namespace Ultraviolet.Presentation.CompiledExpressions
                 this.SetValue<global::Ultraviolet.Presentation.Thickness>(global::Ultraviolet.Presentation.FrameworkElement.PaddingProperty, value);
             }
         }
-        public static readonly global::Ultraviolet.UI.DataBindingGetter<global::Ultraviolet.Presentation.Thickness> __Get__UPF_Expression3 = new global::Ultraviolet.UI.DataBindingGetter<global::Ultraviolet.Presentation.Thickness>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression3);
-        public static readonly global::Ultraviolet.UI.DataBindingSetter<global::Ultraviolet.Presentation.Thickness> __Set__UPF_Expression3 = new global::Ultraviolet.UI.DataBindingSetter<global::Ultraviolet.Presentation.Thickness>((vm, value) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression3 = value);
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<global::Ultraviolet.Presentation.Thickness> __Get__UPF_Expression3 = new global::Ultraviolet.Presentation.DataBindingGetter<global::Ultraviolet.Presentation.Thickness>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression3);
+        public static readonly global::Ultraviolet.Presentation.DataBindingSetter<global::Ultraviolet.Presentation.Thickness> __Set__UPF_Expression3 = new global::Ultraviolet.Presentation.DataBindingSetter<global::Ultraviolet.Presentation.Thickness>((vm, value) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression3 = value);
         [CompiledBindingExpression("{{HighlightOpacity}}", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.ListBoxItem), SimpleDependencyPropertyName = "HighlightOpacity")]
         public double __UPF_Expression0
         {
@@ -69,7 +69,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
                 return (double)this.GetValue<double>(global::Ultraviolet.Presentation.Controls.ListBoxItem.HighlightOpacityProperty);
             }
         }
-        public static readonly global::Ultraviolet.UI.DataBindingGetter<double> __Get__UPF_Expression0 = new global::Ultraviolet.UI.DataBindingGetter<double>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression0);
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<double> __Get__UPF_Expression0 = new global::Ultraviolet.Presentation.DataBindingGetter<double>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression0);
         [CompiledBindingExpression("{{IsFocusVisualVisible ? 1 : 0}}", SimpleDependencyPropertyOwner = null, SimpleDependencyPropertyName = null)]
         public float __UPF_Expression4
         {
@@ -78,7 +78,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
                 return IsFocusVisualVisible ? 1 : 0;
             }
         }
-        public static readonly global::Ultraviolet.UI.DataBindingGetter<float> __Get__UPF_Expression4 = new global::Ultraviolet.UI.DataBindingGetter<float>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression4);
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<float> __Get__UPF_Expression4 = new global::Ultraviolet.Presentation.DataBindingGetter<float>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression4);
         [CompiledBindingExpression("{{IsKeyboardFocused ? 1 : 0}}", SimpleDependencyPropertyOwner = null, SimpleDependencyPropertyName = null)]
         public float __UPF_Expression5
         {
@@ -87,7 +87,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
                 return IsKeyboardFocused ? 1 : 0;
             }
         }
-        public static readonly global::Ultraviolet.UI.DataBindingGetter<float> __Get__UPF_Expression5 = new global::Ultraviolet.UI.DataBindingGetter<float>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression5);
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<float> __Get__UPF_Expression5 = new global::Ultraviolet.Presentation.DataBindingGetter<float>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).__UPF_Expression5);
         public global::Ultraviolet.Presentation.DependencyObject PredictFocus(global::Ultraviolet.Presentation.Input.FocusNavigationDirection direction)
         {
             return ((global::Ultraviolet.Presentation.UIElement)value).PredictFocus(direction);
@@ -593,11 +593,11 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             return ((global::Ultraviolet.Presentation.DependencyObject)value).WasInvalidatedAfterDigest(digestID);
         }
 
-        public static readonly global::Ultraviolet.UI.DataBindingGetter<object> __GetContent = new global::Ultraviolet.UI.DataBindingGetter<object>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).Content);
-        public static readonly global::Ultraviolet.UI.DataBindingGetter<string> __GetContentStringFormat = new global::Ultraviolet.UI.DataBindingGetter<string>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).ContentStringFormat);
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<object> __GetContent = new global::Ultraviolet.Presentation.DataBindingGetter<object>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).Content);
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<string> __GetContentStringFormat = new global::Ultraviolet.Presentation.DataBindingGetter<string>((vm) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).ContentStringFormat);
 
-        public static readonly global::Ultraviolet.UI.DataBindingSetter<object> __SetContent = new global::Ultraviolet.UI.DataBindingSetter<object>((vm, value) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).Content = value);
-        public static readonly global::Ultraviolet.UI.DataBindingSetter<string> __SetContentStringFormat = new global::Ultraviolet.UI.DataBindingSetter<string>((vm, value) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).ContentStringFormat = value);
+        public static readonly global::Ultraviolet.Presentation.DataBindingSetter<object> __SetContent = new global::Ultraviolet.Presentation.DataBindingSetter<object>((vm, value) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).Content = value);
+        public static readonly global::Ultraviolet.Presentation.DataBindingSetter<string> __SetContentStringFormat = new global::Ultraviolet.Presentation.DataBindingSetter<string>((vm, value) => ((__Wrapper_ComboBoxItem_cb3decbe8109481eae97ed5ab7860fc6)vm).ContentStringFormat = value);
 
         public bool IsSelected
         {

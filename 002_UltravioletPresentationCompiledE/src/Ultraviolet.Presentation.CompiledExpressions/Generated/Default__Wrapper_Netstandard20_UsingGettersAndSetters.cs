@@ -2,7 +2,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
 {
     [WrappedDataSource(typeof(global::Ultraviolet.Presentation.Controls.NumericUpDown))]
     [global::System.CLSCompliant(false)]
-    public sealed class __Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0 : global::Ultraviolet.Presentation.CompiledExpressions.CompiledDataSourceWrapper
+    public sealed class __Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0 : global::Ultraviolet.Presentation.CompiledDataSourceWrapper
     {
         #region Fields
 
@@ -107,27 +107,27 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             set { this.value.Background = value; }
         }
 
-        [global::Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{Background}}", SimpleDependencyPropertyName = "Background", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Documents.TextElement))]
+        [global::Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{Background}}", SimpleDependencyPropertyName = "Background", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Documents.TextElement))]
         public global::Ultraviolet.Color __UPF_Expression0
         {
             get { return GetValue<global::Ultraviolet.Color>(global::Ultraviolet.Presentation.Documents.TextElement.BackgroundProperty); }
             set { SetValue<global::Ultraviolet.Color>(global::Ultraviolet.Presentation.Documents.TextElement.BackgroundProperty, value); }
         }
 
-        public static readonly global::Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<global::Ultraviolet.Color> __Get__UPF_Expression0 = (vm) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression0;
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<global::Ultraviolet.Color> __Get__UPF_Expression0 = (vm) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression0;
         
-        public static readonly global::Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<global::Ultraviolet.Color> __Set__UPF_Expression0 = (vm, value) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression0 = value;
+        public static readonly global::Ultraviolet.Presentation.DataBindingSetter<global::Ultraviolet.Color> __Set__UPF_Expression0 = (vm, value) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression0 = value;
 
-        [global::Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{Foreground}}", SimpleDependencyPropertyName = "Foreground", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Documents.TextElement))]
+        [global::Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{Foreground}}", SimpleDependencyPropertyName = "Foreground", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Documents.TextElement))]
         public global::Ultraviolet.Color __UPF_Expression1
         {
             get { return GetValue<global::Ultraviolet.Color>(global::Ultraviolet.Presentation.Documents.TextElement.ForegroundProperty); }
             set { SetValue<global::Ultraviolet.Color>(global::Ultraviolet.Presentation.Documents.TextElement.ForegroundProperty, value); }
         }
 
-        public static readonly global::Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<global::Ultraviolet.Color> __Get__UPF_Expression1 = (vm) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression1;
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<global::Ultraviolet.Color> __Get__UPF_Expression1 = (vm) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression1;
         
-        public static readonly global::Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<global::Ultraviolet.Color> __Set__UPF_Expression1 = (vm, value) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression1 = value;
+        public static readonly global::Ultraviolet.Presentation.DataBindingSetter<global::Ultraviolet.Color> __Set__UPF_Expression1 = (vm, value) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression1 = value;
 
         public global::Ultraviolet.Presentation.HorizontalAlignment HorizontalContentAlignment
         {
@@ -141,16 +141,16 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             set { this.value.VerticalContentAlignment = value; }
         }
 
-        [global::Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{Value}}", SimpleDependencyPropertyName = "Value", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase))]
+        [global::Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{Value}}", SimpleDependencyPropertyName = "Value", SimpleDependencyPropertyOwner = typeof(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase))]
         public double __UPF_Expression2
         {
             get { return (double)GetValue<global::System.Double>(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase.ValueProperty); }
             set { SetValue<global::System.Double>(global::Ultraviolet.Presentation.Controls.Primitives.RangeBase.ValueProperty, value); }
         }
 
-        public static readonly global::Ultraviolet.Presentation.CompiledExpressions.DataBindingGetter<double> __Get__UPF_Expression2 = (vm) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression2;
+        public static readonly global::Ultraviolet.Presentation.DataBindingGetter<double> __Get__UPF_Expression2 = (vm) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression2;
         
-        public static readonly global::Ultraviolet.Presentation.CompiledExpressions.DataBindingSetter<double> __Set__UPF_Expression2 = (vm, value) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression2 = value;
+        public static readonly global::Ultraviolet.Presentation.DataBindingSetter<double> __Set__UPF_Expression2 = (vm, value) => ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_NumericUpDown_cbc5964f0a534eb4aa1bca43dfe226e0)vm).__UPF_Expression2 = value;
 
         public global::Ultraviolet.Presentation.DependencyObject TemplatedParent
         {

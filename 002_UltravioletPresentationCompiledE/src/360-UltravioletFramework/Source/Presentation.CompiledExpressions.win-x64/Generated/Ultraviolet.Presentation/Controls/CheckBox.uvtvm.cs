@@ -1421,7 +1421,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             this.value.Digest(time);
         }
         
-        [global::Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{Background}}", SimpleDependencyPropertyOwner=typeof(global::Ultraviolet.Presentation.Documents.TextElement), SimpleDependencyPropertyName="Background")]
+        [global::Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{Background}}", SimpleDependencyPropertyOwner=typeof(global::Ultraviolet.Presentation.Documents.TextElement), SimpleDependencyPropertyName="Background")]
         public global::Ultraviolet.Color __UPF_Expression0
         {
             get
@@ -1444,7 +1444,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_CheckBox_91ebbe0c32284bf38d56f0de040b4b00)vm).__UPF_Expression0 = value;
         });
         
-        [global::Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{VerticalContentAlignment}}", SimpleDependencyPropertyOwner=typeof(global::Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName="VerticalContentAlignment")]
+        [global::Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{VerticalContentAlignment}}", SimpleDependencyPropertyOwner=typeof(global::Ultraviolet.Presentation.Controls.Control), SimpleDependencyPropertyName="VerticalContentAlignment")]
         public global::Ultraviolet.Presentation.VerticalAlignment __UPF_Expression1
         {
             get
@@ -1467,7 +1467,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             ((global::Ultraviolet.Presentation.CompiledExpressions.__Wrapper_CheckBox_91ebbe0c32284bf38d56f0de040b4b00)vm).__UPF_Expression1 = value;
         });
         
-        [global::Ultraviolet.Presentation.CompiledExpressions.CompiledBindingExpressionAttribute("{{IsFocusVisualVisible ? 1 : 0}}", SimpleDependencyPropertyOwner=null, SimpleDependencyPropertyName=null)]
+        [global::Ultraviolet.Presentation.CompiledBindingExpressionAttribute("{{IsFocusVisualVisible ? 1 : 0}}", SimpleDependencyPropertyOwner=null, SimpleDependencyPropertyName=null)]
         public float __UPF_Expression2
         {
             get
