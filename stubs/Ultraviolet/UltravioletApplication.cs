@@ -36,6 +36,7 @@ namespace Ultraviolet
                 driver.RunFrame();
                 OnUpdating(time);
                 OnDrawing(time);
+                Graphics.Graphics2D.SpriteBatch.EndFrame();
 
                 next += FrameTime;
                 var wait = next - clock.Elapsed;

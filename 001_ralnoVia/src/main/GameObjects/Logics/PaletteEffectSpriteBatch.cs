@@ -2,7 +2,6 @@ using Ultraviolet;
 using Ultraviolet.Content;
 using Ultraviolet.Graphics;
 using Ultraviolet.Graphics.Graphics2D;
-using Ultraviolet.OpenGL;
 
 namespace Quareno.GameObjects.PaletteEffect
 {

@@ -1,0 +1,33 @@
+// Stand-in for Ultraviolet's platform subsystem: the primary window, which is never shown, is 1280x720.
+namespace Ultraviolet.Platform
+{
+    public class UltravioletWindow
+    {
+        internal const int Width = 1280;
+        internal const int Height = 720;
+
+        public Size2 DrawableSize { get; } = new Size2(Width, Height);
+    }
+
+    public class UltravioletWindowInfo
+    {
+        private readonly UltravioletWindow primary = new UltravioletWindow();
+
+        public UltravioletWindow GetPrimary() => primary;
+    }
+
+    public class UltravioletPlatform
+    {
+        public UltravioletWindowInfo Windows { get; } = new UltravioletWindowInfo();
+    }
+}
+
+namespace Ultraviolet
+{
+    public partial class UltravioletContext
+    {
+        private readonly Platform.UltravioletPlatform platform = new Platform.UltravioletPlatform();
+
+        public Platform.UltravioletPlatform GetPlatform() => platform;
+    }
+}
