@@ -13,7 +13,7 @@ namespace Quareno.ReusableFunctions
         /// <param name="byteToAdd">Byte to insert</param>
         /// <param name="numBitsToAdd">number of bits from that byte to insert</param>
         /// <param name="highOrder"> highOrder true for insert from most significant bit, false for least significant bit</param>
-        public static void AddToArray(ref byte[] byteArray, uint currentBitPosition, byte byteToAdd, uint numBitsToAdd, bool highOrder)
+        public static void AddToArray(ref byte[] byteArray, uint currentBitPosition, byte byteToAdd, uint numBitsToAdd, bool highOrder = false)
         {
             var byteInsideArray = currentBitPosition / 8;
             var byteStartPosition = currentBitPosition % 8;
