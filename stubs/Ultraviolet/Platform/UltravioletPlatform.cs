@@ -1,7 +1,13 @@
-// Stand-in for Ultraviolet's platform subsystem: the primary window, which is never shown, is 1280x720.
+// Stand-in for Ultraviolet's platform subsystem: the primary window, which is never shown, is 1280x720;
+// input events name the window they came from.
 namespace Ultraviolet.Platform
 {
-    public class UltravioletWindow
+    public interface IUltravioletWindow
+    {
+        Size2 DrawableSize { get; }
+    }
+
+    public class UltravioletWindow : IUltravioletWindow
     {
         internal const int Width = 1280;
         internal const int Height = 720;
@@ -13,7 +19,7 @@ namespace Ultraviolet.Platform
     {
         private readonly UltravioletWindow primary = new UltravioletWindow();
 
-        public UltravioletWindow GetPrimary() => primary;
+        public IUltravioletWindow GetPrimary() => primary;
     }
 
     public class UltravioletPlatform
