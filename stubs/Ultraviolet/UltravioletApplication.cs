@@ -41,7 +41,8 @@ namespace Ultraviolet
                 Ultraviolet.GetScreens().Update(time);
                 OnUpdating(time);
                 OnDrawing(time);
-                Ultraviolet.GetScreens().Draw(time, null);
+                Ultraviolet.GetScreens().Draw(time);
+                Graphics.Graphics2D.SpriteBatch.EndFrame();
 
                 next += FrameTime;
                 var wait = next - clock.Elapsed;

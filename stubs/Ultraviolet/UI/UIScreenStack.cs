@@ -8,6 +8,7 @@ namespace Ultraviolet.UI
     public partial class UIScreenStack
     {
         private readonly List<UIScreen> screens = new();
+        private SpriteBatch spriteBatch;
 
         /// <summary>The open screens, bottom first.</summary>
         public IReadOnlyList<UIScreen> Screens => screens;
@@ -43,8 +44,9 @@ namespace Ultraviolet.UI
                 screen.Update(time);
         }
 
-        internal void Draw(UltravioletTime time, SpriteBatch spriteBatch)
+        internal void Draw(UltravioletTime time)
         {
+            spriteBatch ??= SpriteBatch.Create();
             foreach (var screen in screens.ToList())
                 screen.Draw(time, spriteBatch);
         }
