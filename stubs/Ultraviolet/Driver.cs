@@ -38,7 +38,7 @@ namespace Ultraviolet
             }
             while (lines.TryTake(out var line))
             {
-                if (!Run(line.Trim()) || framesToWait > 0)
+                if (!Run(line.Trim()) || uv.Host.Exiting || framesToWait > 0)
                     return;
             }
             if (lines.IsCompleted)
@@ -60,6 +60,27 @@ namespace Ultraviolet
                 case "show":
                     Show();
                     break;
+                case "click":
+                    Click(arg);
+                    break;
+                case "text":
+                    Text(arg);
+                    break;
+                case "key":
+                    if (TryParseKey(arg, out var key))
+                    {
+                        KeyDown(key);
+                        KeyUp(key);
+                    }
+                    break;
+                case "down":
+                    if (TryParseKey(arg, out var heldKey))
+                        KeyDown(heldKey);
+                    break;
+                case "up":
+                    if (TryParseKey(arg, out var releasedKey))
+                        KeyUp(releasedKey);
+                    break;
                 case "quit":
                     uv.Host.Exit();
                     return false;
@@ -72,7 +93,7 @@ namespace Ultraviolet
 
         private void Show()
         {
-            output.WriteLine("screens: (none)");
+            ShowScreens();
         }
     }
 }

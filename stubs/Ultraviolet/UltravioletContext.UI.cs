@@ -1,4 +1,5 @@
 // Part of the Ultraviolet stand-in's UltravioletContext: the input devices and the open UI screens.
+using System;
 using Ultraviolet.Input;
 using Ultraviolet.UI;
 
@@ -11,11 +12,14 @@ namespace Ultraviolet
 
         public UltravioletContext()
         {
-            Current = this;
+            current = this;
         }
 
-        /// <summary>The context of the running application; screens made without one use it.</summary>
-        internal static UltravioletContext Current { get; private set; }
+        /// <summary>The context of the application running on this thread; screens made without one use it.</summary>
+        [ThreadStatic]
+        private static UltravioletContext current;
+
+        internal static UltravioletContext Current => current;
 
         public UltravioletInput GetInput() => input;
 

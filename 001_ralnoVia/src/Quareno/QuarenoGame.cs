@@ -1,5 +1,7 @@
+using Quareno.Screens.UI;
 using Serilog;
 using Ultraviolet;
+using Ultraviolet.Content;
 
 namespace Quareno
 {
@@ -8,10 +10,21 @@ namespace Quareno
     /// </summary>
     public class QuarenoGame : UltravioletApplication
     {
+        private ContentManager content;
+        private UIScreenService screenService;
+
         protected override void OnInitialized()
         {
             Log.Information("Quareno starting");
             base.OnInitialized();
+        }
+
+        protected override void OnLoadingContent()
+        {
+            content = ContentManager.Create("Content");
+            screenService = new UIScreenService(content);
+            Ultraviolet.GetScreens().Open(screenService.Get<LanConnectionScreen>());
+            base.OnLoadingContent();
         }
 
         protected override void OnShutdown()

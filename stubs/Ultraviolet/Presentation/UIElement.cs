@@ -10,6 +10,9 @@ namespace Ultraviolet.Presentation
     {
         private readonly Dictionary<RoutedEvent, List<(Delegate Handler, bool HandledEventsToo)>> handlers = new();
 
+        /// <summary>Raised on the focused element, then its ancestors, when a key is pressed.</summary>
+        public static readonly RoutedEvent KeyDownEvent = new RoutedEvent("KeyDown", typeof(KeyEventHandler));
+
         public UIElement(UltravioletContext uv, string name)
         {
             Ultraviolet = uv;
@@ -21,11 +24,23 @@ namespace Ultraviolet.Presentation
         /// <summary>The name the element has in its UVML.</summary>
         public string UvmlName { get; }
 
-        /// <summary>The view the element belongs to.</summary>
-        public PresentationFoundationView View { get; internal set; }
+        private PresentationFoundationView view;
+
+        /// <summary>The view the element belongs to: the root element's view.</summary>
+        public PresentationFoundationView View
+        {
+            get => view ?? Parent?.View;
+            internal set => view = value;
+        }
 
         /// <summary>The data source of the element's bindings.</summary>
         public object ViewModel { get; internal set; }
+
+        /// <summary>The bindings of the element's properties, re-read every frame.</summary>
+        internal List<ElementBinding> Bindings { get; } = new();
+
+        /// <summary>The elements directly below this one in the element tree.</summary>
+        internal virtual IEnumerable<UIElement> ChildElements => Array.Empty<UIElement>();
 
         public UIElement Parent { get; internal set; }
 

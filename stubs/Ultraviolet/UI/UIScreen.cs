@@ -1,5 +1,5 @@
 // Stand-in for Ultraviolet's UIScreen: a screen whose view is loaded from the UVML file
-// <content root>/<root directory>/<definition asset>.xml; its view model comes from CreateViewModel.
+// <root directory>/<definition asset>.xml under the application's folder; its view model comes from CreateViewModel.
 using Ultraviolet.Content;
 using Ultraviolet.Graphics.Graphics2D;
 using Ultraviolet.Presentation;
@@ -8,14 +8,12 @@ namespace Ultraviolet.UI
 {
     public abstract partial class UIScreen
     {
-        private readonly ContentManager globalContent;
         private readonly string definitionPath;
 
         protected UIScreen(string rootDirectory, string definitionAsset, ContentManager globalContent)
         {
             Ultraviolet = UltravioletContext.Current;
-            this.globalContent = globalContent;
-            definitionPath = globalContent.ResolvePath(System.IO.Path.Combine(rootDirectory, definitionAsset + ".xml"));
+            definitionPath = ContentManager.Create(rootDirectory).ResolvePath(definitionAsset + ".xml");
         }
 
         public UltravioletContext Ultraviolet { get; }

@@ -1,6 +1,9 @@
 // Stand-in for Ultraviolet's ContentControl (UPF): a control showing one piece of content (text or an
 // element). A subclass marked [UvmlKnownType(null, "<resource>")] gets its content from that embedded
 // UVML resource, with itself as the data source.
+using System;
+using System.Collections.Generic;
+
 namespace Ultraviolet.Presentation.Controls
 {
     public partial class ContentControl : Control
@@ -22,5 +25,8 @@ namespace Ultraviolet.Presentation.Controls
                     element.Parent = this;
             }
         }
+
+        internal override IEnumerable<UIElement> ChildElements =>
+            content is UIElement element ? new[] { element } : Array.Empty<UIElement>();
     }
 }

@@ -11,6 +11,8 @@ namespace Ultraviolet.Presentation.Controls
         }
 
         public List<UIElement> Children { get; } = new();
+
+        internal override IEnumerable<UIElement> ChildElements => Children;
     }
 
     public partial class StackPanel : Panel

@@ -6,7 +6,6 @@ using Ultraviolet.Graphics;
 using Ultraviolet.Graphics.Graphics2D;
 using Ultraviolet.Presentation;
 using Ultraviolet.UI;
-using Ultraviolet.UI.Presentation;
 using Quareno.Networking;
 using Quareno.Content.Text.Global;
 

@@ -6,25 +6,12 @@ using Ultraviolet.Platform;
 using Ultraviolet.Content;
 using Ultraviolet.Graphics;
 using Ultraviolet.Graphics.Graphics2D;
-using Ultraviolet.Graphics.Graphics3D;
-using Ultraviolet.Graphics.Views3D;
 using Ultraviolet.Presentation;
-using Ultraviolet.Presentation.Animations;
 using Ultraviolet.Presentation.Controls;
 using Ultraviolet.Presentation.Media;
 using Ultraviolet.UI;
-using Ultraviolet.UI.Presentation;
-using Ultraviolet.UI.Presentation.Controls;
-using Quareno.Content.Scripting;
 using Quareno.Networking;
-using Quareno.Scripting.Render;
-using Quareno.UI;
-using Ultraviolet.UI.Presentation.Styles;
-using Ultraviolet.Content.Themes;
-using Ultraviolet.BASS;
-using Phoenix_Unity;
 using System.Net.Sockets;
-using STUN;
 
 namespace Quareno.Screens.UI.Panels
 {
