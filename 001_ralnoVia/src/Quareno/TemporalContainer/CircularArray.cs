@@ -12,8 +12,9 @@ namespace Quareno.TemporalContainer
         private readonly T firstElementCache;
         private T extrapolatedFrame;
 
-        //number of frames pushed since the starting frame, the newest is at startingFrame + count - 1.
+        //the frames kept are startingFrame + dropped to startingFrame + count - 1.
         private int count;
+        private int dropped;
 
         internal CircularArray(uint size, int startingFrame, T firstElementCache, T extrapolatedFrame)
         {
@@ -28,8 +29,8 @@ namespace Quareno.TemporalContainer
             get
             {
                 int index = frame - startingFrame;
-                if (index < 0 || index >= count || index < count - items.Length)
-                    throw new ArgumentOutOfRangeException(nameof(frame), $"frame {frame} is not kept (frames {Math.Max(startingFrame, startingFrame + count - items.Length)} to {startingFrame + count - 1})");
+                if (index < dropped || index >= count)
+                    throw new ArgumentOutOfRangeException(nameof(frame), $"frame {frame} is not kept (frames {startingFrame + dropped} to {startingFrame + count - 1})");
                 return items[index % items.Length];
             }
         }
@@ -39,6 +40,7 @@ namespace Quareno.TemporalContainer
         {
             items[count % items.Length] = item;
             count++;
+            dropped = Math.Max(dropped, count - items.Length);
             extrapolatedFrame = null;
         }
 
@@ -46,6 +48,7 @@ namespace Quareno.TemporalContainer
         internal void RemoveItemsFromEnd(int frame)
         {
             count = Math.Clamp(frame - startingFrame + 1, 0, count);
+            dropped = Math.Min(dropped, count);
             extrapolatedFrame = null;
         }
 

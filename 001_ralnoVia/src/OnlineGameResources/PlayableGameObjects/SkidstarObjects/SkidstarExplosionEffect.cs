@@ -9,7 +9,6 @@ using Quareno.GameObjects.PaletteEffect;
 using Quareno.GameObjects.Sound;
 using Quareno.Content.Text.Global;
 using FixMath.NET;
-using Quareno.Audio;
 using Quareno.ReusableFunctions;
 
 namespace Quareno.GameObjects.SkidstarObjects

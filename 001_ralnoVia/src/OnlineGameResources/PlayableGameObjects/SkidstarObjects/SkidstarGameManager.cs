@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using Quareno.GameObjects.PaletteEffect;
 using Quareno.Content.Text.Global;
-using Quareno.Audio;
 using FixMath.NET;
 using Quareno.GameObjects.Sound;
 using Quareno.ReusableFunctions;

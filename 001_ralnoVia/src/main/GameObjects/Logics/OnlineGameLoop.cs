@@ -3,7 +3,6 @@ using Serilog;
 using Quareno.GameLogics;
 using Quareno.GameObjects.Input;
 using Quareno.GameObjects.PaletteEffect;
-using Quareno.GameObjects.Projectiles;
 using Quareno.GameObjects.Sound;
 using Quareno.Settings;
 using Quareno.TemporalContainer;

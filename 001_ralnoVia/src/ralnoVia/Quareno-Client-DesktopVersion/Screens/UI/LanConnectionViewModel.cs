@@ -38,14 +38,27 @@ namespace Quareno.Screens.UI
 
         public void ClickStart(DependencyObject element, RoutedEventData data)
         {
+            owner.UIScreenService.GetNetworkLoop().StartLocal();
         }
 
         public void ClickHost(DependencyObject element, RoutedEventData data)
         {
+            if (ReadPort(out int port))
+                owner.UIScreenService.GetNetworkLoop().StartServer(port);
         }
 
         public void ClickJoin(DependencyObject element, RoutedEventData data)
         {
+            if (ReadPort(out int port))
+                owner.UIScreenService.GetNetworkLoop().JoinServer(Hostname, port);
+        }
+
+        private bool ReadPort(out int port)
+        {
+            if (int.TryParse(Port, out port))
+                return true;
+            ErrorText = $"Port '{Port}' is not a number.";
+            return false;
         }
 
         public void ClickLobby(DependencyObject element, RoutedEventData data)
