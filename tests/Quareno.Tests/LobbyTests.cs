@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.WebSockets;
+using System.Threading;
+using System.Threading.Tasks;
+using LobbyServer;
+using Microsoft.AspNetCore.Builder;
+using Phoenix;
+using Quareno.Networking;
+using Quareno.Screens.UI.Shared;
+using Ultraviolet;
+using Ultraviolet.Presentation.Controls;
+using Xunit;
+
+namespace Quareno.Tests
+{
+    /// <summary>The online lobby through PheonixClient against the lobby server stand-in, joined as the lobby's view models join it.</summary>
+    public class LobbyTests : IAsyncLifetime
+    {
+        private readonly UltravioletContext uv = new UltravioletContext();
+        private readonly List<PheonixClient> clients = new List<PheonixClient>();
+        private WebApplication server;
+        private string address;
+
+        /// <summary>What a chat channel's view sees: who is present and the events that arrived.</summary>
+        private sealed class Chat
+        {
+            public readonly ConcurrentDictionary<string, bool> Present = new ConcurrentDictionary<string, bool>();
+            public readonly ConcurrentQueue<Message> Events = new ConcurrentQueue<Message>();
+
+            public Message Last(string eventName) => Events.LastOrDefault(message => message.@event == eventName);
+        }
+
+        public async Task InitializeAsync()
+        {
+            server = LobbyHost.Build(new[] { "--urls", "http://127.0.0.1:0" });
+            await server.StartAsync();
+            address = server.Urls.Single().Replace("http://", "ws://") + "/socket";
+        }
+
+        public async Task DisposeAsync()
+        {
+            foreach (var client in clients)
+                client.Disconnect();
+            await server.StopAsync();
+        }
+
+        private PheonixClient Login(string userName)
+        {
+            var client = new PheonixClient(uv, address, userName);
+            client.Connect();
+            clients.Add(client);
+            return client;
+        }
+
+        /// <summary>Joins a topic's chat channel as ChatPanel and the view models do, handling the given events.</summary>
+        private static Chat JoinChat(PheonixClient client, string topic, params string[] events)
+        {
+            var chat = new Chat();
+            client.prepareChatChannelForJoin(topic, (key, current, joined) => chat.Present[key] = true, (key, current, left) => chat.Present.TryRemove(key, out _));
+            foreach (var eventName in events)
+                client.OnChat(eventName, chat.Events.Enqueue);
+            client.finallizeChatJoin();
+            return chat;
+        }
+
+        /// <summary>Waits for the condition, running the update loop's work items meanwhile.</summary>
+        private void Eventually(Func<bool> condition)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(10);
+            while (!condition() && DateTime.UtcNow < deadline)
+            {
+                uv.RunWorkItems();
+                Thread.Sleep(10);
+            }
+            Assert.True(condition());
+        }
+
+        private static string[] PlayerList(Chat room) => room.Last("update_player_list")?.payload["player_list"].ToObject<string[]>();
+
+        [Fact]
+        public void LoggedInUsersSeeEachOtherPresentAndAShoutReachesTheOther()
+        {
+            var alice = Login("alice");
+            var bob = Login("bob");
+            var aliceChat = JoinChat(alice, "lobby:chat", "shout");
+            var bobChat = JoinChat(bob, "lobby:chat", "shout");
+
+            Eventually(() => aliceChat.Present.Count == 2 && bobChat.Present.Count == 2);
+            alice.sendChatMessage("hello bob");
+            Eventually(() => bobChat.Last("shout") != null);
+            Assert.Equal("alice", (string)bobChat.Last("shout").payload["name"]);
+            Assert.Equal("hello bob", (string)bobChat.Last("shout").payload["message"]);
+
+            alice.leaveChatChannel();
+            Eventually(() => !bobChat.Present.ContainsKey("alice"));
+        }
+
+        [Fact]
+        public void CreatedRoomIsListedAndItsTwoPlayersStartAndExchangePlayerData()
+        {
+            var alice = Login("alice");
+            var bob = Login("bob");
+            string createdId = null, joinedId = null;
+            alice.OnGlobalLobby("game_created", message => createdId = (string)message.payload["id"]);
+            bob.OnJoinGame = gameId => joinedId = gameId;
+
+            alice.createRoom("alice's game", 1);
+            Eventually(() => createdId != null && bob.GameList.Cast<GameDetails>().Any(game => game.id == createdId));
+            var listed = bob.GameList.Cast<GameDetails>().Single();
+            listed.joinButton = new Button(uv, "joinButton") { Tag = listed.id };
+            listed.ClickJoinRoom(listed.joinButton, null);
+            Assert.Equal(createdId, joinedId);
+            Assert.Equal("alice's game", listed.name);
+
+            var events = new[] { "update_player_list", "game_start", "player_data" };
+            var aliceRoom = JoinChat(alice, "room:" + createdId, events);
+            var bobRoom = JoinChat(bob, "room:" + joinedId, events);
+            alice.sendCustomChatCommand("player_join", null);
+            Eventually(() => PlayerList(bobRoom)?.Length == 1);
+            bob.sendCustomChatCommand("player_join", null);
+            Eventually(() => PlayerList(aliceRoom)?.Length == 2);
+            Assert.Equal(new[] { "alice", "bob" }, PlayerList(bobRoom));
+
+            alice.sendCustomChatCommand("invoke_game_start", null);
+            Eventually(() => aliceRoom.Last("game_start") != null && bobRoom.Last("game_start") != null);
+            alice.sendCustomChatCommand("propagate_player_data", new Dictionary<string, object> { ["ip"] = "127.0.0.1", ["port"] = "9017", ["stuntype"] = "FullCone" });
+            bob.sendCustomChatCommand("propagate_player_data", new Dictionary<string, object> { ["ip"] = "127.0.0.1", ["port"] = "9018", ["stuntype"] = "FullCone" });
+            Eventually(() => aliceRoom.Last("player_data") != null && bobRoom.Last("player_data") != null);
+            Assert.Equal("9018", (string)aliceRoom.Last("player_data").payload["port"]);
+            Assert.Equal("9017", (string)bobRoom.Last("player_data").payload["port"]);
+            Assert.Equal("FullCone", (string)bobRoom.Last("player_data").payload["stuntype"]);
+        }
+
+        [Fact]
+        public void RoomKeepsTwoPlayersAtMostAndRefusesUnknownRooms()
+        {
+            var alice = Login("alice");
+            var bob = Login("bob");
+            var carol = Login("carol");
+            string gameId = null;
+            alice.OnGlobalLobby("game_created", message => gameId = (string)message.payload["id"]);
+            alice.createRoom("full", 1);
+            Eventually(() => gameId != null);
+            var rooms = new[] { alice, bob, carol }.Select(client => JoinChat(client, "room:" + gameId, "update_player_list", "join_fail", "game_start")).ToArray();
+
+            alice.sendCustomChatCommand("invoke_game_start", null);
+            alice.sendCustomChatCommand("player_join", null);
+            bob.sendCustomChatCommand("player_join", null);
+            carol.sendCustomChatCommand("player_join", null);
+            Eventually(() => rooms[2].Last("join_fail") != null);
+            Assert.Equal("The game is full.", (string)rooms[2].Last("join_fail").payload["message"]);
+            Assert.Equal(new[] { "alice", "bob" }, PlayerList(rooms[2]));
+            Eventually(() => PlayerList(rooms[0])?.Length == 2);
+            Assert.Null(rooms[0].Last("game_start"));
+
+            bob.sendCustomChatCommand("player_leave", null);
+            Eventually(() => PlayerList(rooms[2])?.Length == 1);
+
+            var lost = JoinChat(Login("dave"), "room:99", "join_fail");
+            Eventually(() => lost.Last("join_fail") != null);
+            Assert.Equal("There is no game 99.", (string)lost.Last("join_fail").payload["message"]);
+        }
+
+        [Fact]
+        public void LoginIsRefusedForANameAlreadyLoggedIn()
+        {
+            Login("alice");
+
+            Assert.Throws<WebSocketException>(() => Login("alice"));
+        }
+    }
+}
