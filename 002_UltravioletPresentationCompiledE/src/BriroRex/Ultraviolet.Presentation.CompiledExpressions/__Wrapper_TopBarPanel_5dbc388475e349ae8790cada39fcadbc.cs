@@ -12,6 +12,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
     using Ultraviolet.Presentation.Input;
     using Ultraviolet.Presentation.Media;
     using Ultraviolet.Presentation.Media.Effects;
+    using Effect = Ultraviolet.Presentation.Media.Effects.Effect;
     using Ultraviolet.Presentation.Styles;
     using Quareno.Screens.UI.Panels;
 

@@ -26,6 +26,10 @@ namespace Ultraviolet.Presentation.Controls
             }
         }
 
+        public string ContentStringFormat { get; set; }
+
+        public bool HasContent => content != null;
+
         internal override IEnumerable<UIElement> ChildElements =>
             content is UIElement element ? new[] { element } : Array.Empty<UIElement>();
     }
