@@ -20,7 +20,7 @@ namespace Quareno.Networking
         public STUNQueryResult getStun()
         {
 
-            if (!STUN.Attributes.STUNUtils.TryParseHostAndPort("stun.gamehost.example:3478", out IPEndPoint stunEndPoint))
+            if (!STUN.Attributes.STUNUtils.TryParseHostAndPort(stunServer, out IPEndPoint stunEndPoint))
             {
                 throw new Exception("Failed to resolve STUN server address");
             }
@@ -29,7 +29,7 @@ namespace Quareno.Networking
             using Socket client = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 
 
-            client.Connect("stun.gamehost.example", 3478);
+            client.Connect(stunEndPoint);
 
             IPEndPoint endPoint = client.LocalEndPoint as IPEndPoint;
 

@@ -141,9 +141,12 @@ namespace Quareno.Networking
         //random seed used (if quareno is supposed to be trying to generate the same random numbers on each side, that is. )
         private int randomSeed;
 
+        //the STUN server (host:port) asked for this end's NAT type and public end point.
+        private readonly string stunServer;
+
 
         //create a new networkloop object.
-        internal NetworkLoop(Action<int> onConnection, Action onGameStart, Action<string> onGameEnd, Func<int, int, ulong> onDesynchronizationCheck, UpdateThread.UpdateThread updateThread)
+        internal NetworkLoop(Action<int> onConnection, Action onGameStart, Action<string> onGameEnd, Func<int, int, ulong> onDesynchronizationCheck, UpdateThread.UpdateThread updateThread, string stunServer)
         {
 
             //generate random seed
@@ -157,6 +160,7 @@ namespace Quareno.Networking
             this.NativeUPS = updateThread.GetUPS();
             this.onGameStart = onGameStart;
             this.onConnection = onConnection;
+            this.stunServer = stunServer;
 
 
 
@@ -167,7 +171,7 @@ namespace Quareno.Networking
                 UpdateTime = 1,
             };
 
-            listener.NetworkReceiveEvent += (fromPeer, dataReader, deliveryMethod) => HandleRecieve(dataReader);
+            listener.NetworkReceiveEvent += (fromPeer, dataReader, channel, deliveryMethod) => HandleRecieve(dataReader);
 
             listener.ConnectionRequestEvent += request => HandleConnectionRequest(request);
 
@@ -246,7 +250,7 @@ namespace Quareno.Networking
             gameStartedHere = true;
             connection.SendToAll(WriteMessagePacket(MessageType.GameStartedOnThisEnd), DeliveryMethod.ReliableOrdered);
 
-            Log.Information($"Connection Established with {peer?.EndPoint.Address}:{peer?.EndPoint.Port}, asServer:{isServer}");
+            Log.Information($"Connection Established with {peer?.Address}:{peer?.Port}, asServer:{isServer}");
 
         }
 
@@ -426,6 +430,7 @@ namespace Quareno.Networking
             if (stalled && connected && gameStartedHere && gameStartedOnRemote && inputLists != null)
             {
                 connection.PollEvents();
+                if (inputLists == null) return; //the game ended on an event just polled.
                 writer.Put(WriteNormalPacket(ref inputLists[myPlayerNumber], inputOptions, stalled));
                 connection.SendToAll(writer, DeliveryMethod.Unreliable);
                 writer.Reset();

@@ -27,6 +27,7 @@ namespace Quareno.GameObjects.Input
                 }
                 return inputs[frame];
             }
+            //a verified input is the player's real one: writing it again unverified keeps it verified.
             set
             {
                 PlaceDuplicatesToRequestedFrame(frame + 1);
@@ -34,8 +35,9 @@ namespace Quareno.GameObjects.Input
                 {
                     MarkModified(frame);
                 }
-                inputs[frame] = value;
-                UpdateFirstUnverifiedFrame(frame, value.Item2);
+                bool verified = value.Item2 || inputs[frame].Item2 && inputs[frame].Item1.Equals(value.Item1);
+                inputs[frame] = (value.Item1, verified, value.Item3, value.Item4);
+                UpdateFirstUnverifiedFrame(frame, verified);
             }
         }
 

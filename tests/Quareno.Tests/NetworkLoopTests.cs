@@ -1,0 +1,192 @@
+using System;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using Quareno.GameObjects.Input;
+using Quareno.Networking;
+using STUN;
+using Xunit;
+
+namespace Quareno.Tests
+{
+    public class NetworkLoopTests
+    {
+        private static readonly InputObject.EncodeDecodeOptions options = new InputObject.EncodeDecodeOptions(2);
+
+        //the input a player holds on a frame: it changes every 7 frames, so packets carry repeated inputs.
+        private static InputObject InputAt(int player, int frame)
+        {
+            var input = new InputObject();
+            input.SetDirectionPressed((InputObject.Direction)(frame / 7 % 4), InputObject.DType.Move, true);
+            input.SetButtonPressed(InputObject.Button.but2, frame / 7 % 3 == player);
+            return input;
+        }
+
+        //one end of a LAN match, driven the way the program drives it: its update thread registers the local input and updates the loop.
+        private class Side
+        {
+            internal readonly NetworkLoop Loop;
+            internal readonly UpdateThread.UpdateThread Thread;
+            internal readonly ManualResetEventSlim Ended = new ManualResetEventSlim();
+            internal InputList[] Lists;
+            internal int? Seed;
+            internal bool GameStarted;
+            internal volatile bool Quit;
+            internal string EndReason;
+            internal Exception Failure;
+            private readonly int player;
+
+            internal Side(int player)
+            {
+                this.player = player;
+                Thread = new UpdateThread.UpdateThread(Tick, 120);
+                Loop = new NetworkLoop(seed => { Seed = seed; Loop.reportGameStarted(); }, () => GameStarted = true,
+                    reason => { EndReason = reason; Thread.Stop(); Ended.Set(); }, (frame, frames) => 0, Thread, "127.0.0.1:3478");
+            }
+
+            private void Tick(bool stalled)
+            {
+                try
+                {
+                    if (Quit)
+                    {
+                        Loop.endGame(false, "Quit here", true);
+                        return;
+                    }
+                    if (GameStarted && !stalled)
+                    {
+                        if (Lists == null)
+                        {
+                            Lists = new[] { new InputList(), new InputList() };
+                            Loop.SetCurrentGameFrame(0);
+                        }
+                        Loop.RegisterLocalInputs(ref Lists, new[] { InputAt(player, Lists[player].Last().Item2), new InputObject() }, options);
+                    }
+                    Loop.Update(stalled);
+                }
+                catch (Exception e)
+                {
+                    Failure = e;
+                    Loop.endGame(true, e.Message, true);
+                }
+            }
+        }
+
+        [Fact]
+        public void LanMatchExchangesVerifiedInputsAndQuitEndsTheOtherSide()
+        {
+            var host = new Side(0);
+            var guest = new Side(1);
+            host.Loop.StartServer(47311);
+            guest.Loop.JoinServer("127.0.0.1", 47311);
+
+            DateTime deadline = DateTime.UtcNow.AddSeconds(30);
+            while ((host.Lists == null || guest.Lists == null || host.Lists[1].GetLastVerifiedFrame() < 300 || guest.Lists[0].GetLastVerifiedFrame() < 300)
+                && !host.Ended.IsSet && !guest.Ended.IsSet && DateTime.UtcNow < deadline)
+            {
+                Thread.Sleep(50);
+            }
+            host.Quit = true;
+            Assert.True(host.Ended.Wait(10000) && guest.Ended.Wait(10000));
+            host.Thread.Stop();
+            guest.Thread.Stop();
+
+            Assert.Null(host.Failure);
+            Assert.Null(guest.Failure);
+            Assert.Equal("Quit here", host.EndReason);
+            Assert.Equal("Game quit on opponent side.", guest.EndReason);
+            Assert.NotNull(host.Seed);
+            Assert.Equal(host.Seed, guest.Seed);
+            Assert.True(host.GameStarted && guest.GameStarted);
+            foreach (var (side, opponent) in new[] { (host, 1), (guest, 0) })
+            {
+                int verified = side.Lists[opponent].GetLastVerifiedFrame();
+                Assert.True(verified >= 240, $"verified up to {verified}");
+                for (int frame = 0; frame <= verified; frame++)
+                {
+                    Assert.Equal((InputAt(opponent, frame), true), (side.Lists[opponent][frame].Item1, side.Lists[opponent][frame].Item2));
+                }
+            }
+        }
+
+        private static NetworkLoop IdleLoop(Action<int> onConnection = null, Action<string> onGameEnd = null)
+        {
+            return new NetworkLoop(onConnection ?? (seed => { }), () => { }, onGameEnd ?? (reason => { }), (frame, frames) => 0,
+                new UpdateThread.UpdateThread(stalled => { }, 120), "127.0.0.1:3478");
+        }
+
+        //a loop holding the inputs of frames 0..lastFrame for both players, at the given network frame and that game frame.
+        private static (NetworkLoop, InputList[]) LoopWithInputs(long networkFrame, int lastFrame)
+        {
+            var loop = IdleLoop();
+            var lists = new[] { new InputList(), new InputList() };
+            for (int frame = 0; frame <= lastFrame; frame++)
+            {
+                loop.RegisterLocalInputs(ref lists, new[] { InputAt(0, frame), InputAt(1, frame) }, options);
+            }
+            typeof(NetworkLoop).GetField("networkFrame", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(loop, networkFrame);
+            loop.SetCurrentGameFrame(lastFrame);
+            return (loop, lists);
+        }
+
+        [Fact]
+        public void StunAgainstLocalServerFindsOpenInternet()
+        {
+            STUNQueryResult result = IdleLoop().getStun();
+
+            Assert.Equal(STUNNATType.OpenInternet, result.NATType);
+            Assert.Equal(IPAddress.Loopback, result.PublicEndPoint.Address);
+        }
+
+        [Theory]
+        [InlineData(32770, 32766)]
+        [InlineData(32766, 32770)]
+        public void NormalPacketRoundTripsAcrossTheFrameWrap(long senderNetworkFrame, long receiverNetworkFrame)
+        {
+            var (sender, senderLists) = LoopWithInputs(senderNetworkFrame, 40);
+            var (receiver, _) = LoopWithInputs(receiverNetworkFrame, 40 - (int)(senderNetworkFrame - receiverNetworkFrame));
+            var received = new InputList();
+
+            receiver.ReadBytes(sender.WriteNormalPacket(ref senderLists[0], options, false), ref received, options);
+
+            Assert.Equal(senderNetworkFrame, receiver.NetworkFrameFromPacketFrame((ushort)(senderNetworkFrame % 32768)));
+            Assert.Equal(40, received.Last().Item2 - 1);
+            for (int frame = 1; frame <= 40; frame++)
+            {
+                Assert.Equal(InputAt(0, frame), received[frame].Item1);
+                Assert.Equal(frame < 40, received[frame].Item2);
+            }
+        }
+
+        [Fact]
+        public void MessagePacketsAreReadAndShortPacketsIgnored()
+        {
+            int? seed = null;
+            string endReason = null;
+            var loop = IdleLoop(value => seed = value, reason => endReason = reason);
+            var list = new InputList();
+
+            loop.ReadBytes(new byte[] { 0, (byte)MessageType.RandomSeed, 0, 1 }, ref list, options);
+            loop.ReadBytes(new byte[] { 0x80, 0, 0 }, ref list, options);
+            loop.ReadBytes(new byte[] { 0, (byte)MessageType.GameQuit }, ref list, options);
+            Assert.Null(seed);
+            Assert.Null(endReason);
+            Assert.Equal(0, list.Last().Item2);
+
+            loop.ReadBytes(new byte[] { 0, (byte)MessageType.RandomSeed, 0, 0x39, 0x30, 0, 0 }, ref list, options);
+            loop.ReadBytes(new byte[] { 0, (byte)MessageType.GameQuit, 0 }, ref list, options);
+            Assert.Equal(12345, seed);
+            Assert.Equal("Game quit on opponent side.", endReason);
+        }
+
+        [Fact]
+        public void DifferingInputDesynchronizationNumbersThrow()
+        {
+            var (loop, _) = LoopWithInputs(0, 130);
+            var list = new InputList();
+            loop.ReadBytes(new byte[] { 0, (byte)MessageType.InputDesynchronizationCheck, 0, 1, 0, 0, 0, 0, 0, 0, 0 }, ref list, options);
+
+            Assert.Throws<InvalidOperationException>(() => loop.CheckForInputDesynchronization());
+        }
+    }
+}
