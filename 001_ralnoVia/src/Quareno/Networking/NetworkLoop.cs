@@ -575,6 +575,7 @@ namespace Quareno.Networking
                 }
 
                 connection.TriggerUpdate();
+                System.Threading.SpinWait.SpinUntil(() => !(peer?.GetPacketsCountInReliableQueue(true) > 0), 500); //let the message above leave before the disconnect.
                 connection.DisconnectAll();
                 connection.Stop();
             }
