@@ -94,6 +94,8 @@ namespace Ultraviolet
         private void Show()
         {
             ShowScreens();
+            foreach (var (asset, position) in Graphics.Graphics2D.SpriteBatch.LastFrame)
+                output.WriteLine($"  sprite {asset} at {position}");
         }
     }
 }

@@ -117,5 +117,114 @@ namespace Quareno.Tests
             Assert.NotEqual(onTime.BeforeLateInput, lateInput.BeforeLateInput);
             Assert.Equal(onTime.End, lateInput.End);
         }
+
+        [Fact]
+        public void CircularArrayKeepsTheLastSizeFramesAndRemovesFramesFromTheEnd()
+        {
+            var array = new CircularArray<string>(3, 5, "first", null);
+            foreach (var state in new[] { "a", "b", "c", "d" })
+                array.Push(state);
+
+            Assert.Equal("b", array[6]);
+            Assert.Equal("d", array[8]);
+            Assert.Throws<ArgumentOutOfRangeException>(() => array[5]);
+
+            array.RemoveItemsFromEnd(6);
+            array.Push("e");
+            Assert.Equal("b", array[6]);
+            Assert.Equal("e", array[7]);
+            Assert.Throws<ArgumentOutOfRangeException>(() => array[8]);
+        }
+
+        [Fact]
+        public void ManagerScoresTheOtherPlayerAndRespawnsTheShipsAfterItsTimer()
+        {
+            var match = new LocalMatch();
+            match.Tick();
+            var ship = new SkidstarShip(0, F(100), F(100), F(0));
+            IGameObject manager = new SkidstarGameManager(2, 2);
+            IGameObject enemyBullet = new SkidstarBullet(F(100), F(100), 1, F(0), F(0), F(6), F(0), 1, match.Loop);
+
+            ship.AddCollisionCommand(enemyBullet, null, false);
+            ship.ExecuteCollisionCommands(match.Loop);
+            void Frame()
+            {
+                manager.Update(match.Loop);
+                manager.CheckCollision(ship);
+                manager.AddCollisionCommand(ship, null, false);
+                ship.ExecuteCollisionCommands(match.Loop);
+                manager.ExecuteCollisionCommands(match.Loop);
+            }
+            for (int frame = 0; frame < 600; frame++)
+                Frame();
+
+            Assert.Equal(new[] { 0, 1 }, ((IManagerGameObject)manager).ReturnScores());
+            Assert.False(ship.CheckCollision(enemyBullet).WasCollisionDetermined);
+            Frame();
+            Assert.True(ship.CheckCollision(enemyBullet).WasCollisionDetermined);
+            Assert.False(((IManagerGameObject)manager).IsGameFinished());
+        }
+
+        [Fact]
+        public void BulletsHitOnlyTheOtherShipWithASizeSetByTheCharge()
+        {
+            var match = new LocalMatch();
+            match.Tick();
+            var ship = new SkidstarShip(0, F(100), F(100), F(0));
+            IGameObject Bullet(int player, int chargeLevel, int x) => new SkidstarBullet(F(x), F(100), chargeLevel, F(0), F(0), F(6), F(0), player, match.Loop);
+
+            Assert.False(Bullet(0, 1, 100).CheckCollision(ship).WasCollisionDetermined);
+            Assert.True(Bullet(1, 1, 100).CheckCollision(ship).WasCollisionDetermined);
+            Assert.False(Bullet(1, 1, 140).CheckCollision(ship).WasCollisionDetermined);
+            Assert.True(Bullet(1, 4, 140).CheckCollision(ship).WasCollisionDetermined);
+
+            var fire = new InputObject();
+            fire.SetButtonPressed(InputObject.Button.but1, true);
+            ship.SetInput(fire);
+            for (int frame = 0; frame < 70; frame++)
+                ship.Update(match.Loop);
+            Assert.Equal(3, ship.ChargeLevel());
+            for (int frame = 0; frame < 100; frame++)
+                ship.Update(match.Loop);
+            Assert.Equal(4, ship.ChargeLevel());
+        }
+
+        [Fact]
+        public void HostAndJoinOnLoopbackPlayTheSameMatchUntilOneSideQuits()
+        {
+            var content = ContentManager.Create("Content");
+            var hostScreens = new UIScreenService(content);
+            var guestScreens = new UIScreenService(content);
+            var (hostContext, guestContext) = (new UltravioletContext(), new UltravioletContext());
+            var host = new OnlineGame(content, hostScreens, hostContext);
+            var guest = new OnlineGame(content, guestScreens, guestContext);
+            //both clients run in this process: their screens take the context made last, and its keyboard.
+            var controls = hostScreens.GetSettings().PlayerControlScheme[0];
+            guestContext.GetInput().GetKeyboard().Press(null, controls.rightButton.Key.Value);
+            guestContext.GetInput().GetKeyboard().Press(null, controls.upButton.Key.Value);
+
+            host.networkLoop.StartServer(47321);
+            guest.networkLoop.JoinServer("127.0.0.1", 47321);
+            int Frame(OnlineGame game) => game.GetGameScreen()?.GetGameLoop().GetCurrentFrame() ?? 0;
+            var deadline = DateTime.UtcNow.AddSeconds(30);
+            while ((Frame(host) < 560 || Frame(guest) < 560) && DateTime.UtcNow < deadline)
+            {
+                hostContext.RunWorkItems();
+                guestContext.RunWorkItems();
+                Thread.Sleep(10);
+            }
+            var hostScreen = host.GetGameScreen();
+            var guestScreen = guest.GetGameScreen();
+            hostContext.GetScreens().Close(hostScreen);
+            Thread.Sleep(500);
+            hostContext.RunWorkItems();
+            guestContext.RunWorkItems();
+
+            int commonFrame = Math.Min(hostScreen.GetGameLoop().GetCurrentFrame(), guestScreen.GetGameLoop().GetCurrentFrame()) - 60;
+            Assert.True(commonFrame >= 500, $"played to frame {commonFrame + 60}");
+            Assert.Equal(hostScreen.GetGameLoop().CheckForObjectDesynchronization(commonFrame, 0), guestScreen.GetGameLoop().CheckForObjectDesynchronization(commonFrame, 0));
+            Assert.Equal("Application Terminated", ((LanConnectionViewModel)hostScreens.Get<LanConnectionScreen>().View.ViewModel).ErrorText);
+            Assert.Equal("Game quit on opponent side.", ((LanConnectionViewModel)guestScreens.Get<LanConnectionScreen>().View.ViewModel).ErrorText);
+        }
     }
 }

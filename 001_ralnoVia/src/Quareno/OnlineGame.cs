@@ -3,6 +3,7 @@ using Quareno.Networking;
 using Quareno.Screens.GameScreens;
 using Quareno.Screens.UI;
 using Serilog;
+using System;
 using System.Linq;
 using Ultraviolet;
 using Ultraviolet.Content;
@@ -49,43 +50,52 @@ namespace Quareno
             gameScreen = null;
             started = false;
             updateThread = new UpdateThread.UpdateThread(Update, updatesPerSecond);
-            networkLoop = new NetworkLoop(OnConnection, OnGameStart, OnGameEnd, CheckForDesynchronization, updateThread);
+            networkLoop = new NetworkLoop(OnConnection, OnGameStart, OnGameEnd, CheckForDesynchronization, updateThread, uiScreenService.GetSettings().StunServer);
         }
 
         private void Update(bool stalled)
         {
             var screen = gameScreen;
-            if (screen != null && started && !stalled)
+            try
             {
-                screen.GetGameLoop().GiveLocalInputsToNetLoop();
+                if (screen != null && started && !stalled)
+                {
+                    screen.GetGameLoop().GiveLocalInputsToNetLoop();
+                }
+                networkLoop.Update(stalled);
+                if (screen != null && started)
+                {
+                    screen.RealUpdate(stalled);
+                }
             }
-            networkLoop.Update(stalled);
-            if (screen != null && started)
+            catch (Exception e)
             {
-                screen.RealUpdate(stalled);
+                Log.Fatal(e, "Exception In Update Thread");
+                networkLoop.endGame(true, e.Message, true);
             }
         }
 
+        //the game screen is made and opened on the application's thread.
         private void OnConnection(int randomSeed)
         {
             Log.Information($"Players connected, random seed {randomSeed}");
-            gameLogic.LoadContent(globalContent);
-            var screen = new GameScreen(globalContent, uiScreenService, gameLogic, updateThread, this, memoryIntegrityLock);
-            screen.LoadContent();
-            gameScreen = screen;
             ultraviolet.QueueWorkItem(_ =>
             {
+                gameLogic.LoadContent(globalContent);
+                var screen = new GameScreen(globalContent, uiScreenService, gameLogic, updateThread, this, memoryIntegrityLock);
+                screen.LoadContent();
                 var screens = ultraviolet.GetScreens();
                 foreach (var open in screens.Screens.ToList())
                 {
                     screens.Close(open);
                 }
                 screens.Open(screen);
+                gameScreen = screen;
+                if (!networkLoop.localOnly)
+                {
+                    networkLoop.reportGameStarted();
+                }
             });
-            if (!networkLoop.localOnly)
-            {
-                networkLoop.reportGameStarted();
-            }
         }
 
         private void OnGameStart()

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using Quareno.GameLogics;
 using Quareno.GameObjects;
+using Quareno.GameObjects.PaletteEffect;
 using Quareno.Networking;
 using Quareno.Screens.UI;
 using Quareno.UpdateThread;
