@@ -67,6 +67,8 @@ namespace Ultraviolet
                     Text(arg);
                     break;
                 case "key":
+                    if (GamePadCommand(arg, true, true))
+                        break;
                     if (TryParseKey(arg, out var key))
                     {
                         KeyDown(key);
@@ -74,10 +76,14 @@ namespace Ultraviolet
                     }
                     break;
                 case "down":
+                    if (GamePadCommand(arg, true, false))
+                        break;
                     if (TryParseKey(arg, out var heldKey))
                         KeyDown(heldKey);
                     break;
                 case "up":
+                    if (GamePadCommand(arg, false, true))
+                        break;
                     if (TryParseKey(arg, out var releasedKey))
                         KeyUp(releasedKey);
                     break;

@@ -1,4 +1,5 @@
-// Stand-in for Ultraviolet's gamepad input: a gamepad's buttons, held or released by the stdin driver.
+// Stand-in for Ultraviolet's gamepad input: the gamepads the stdin driver has used (none until then), their
+// buttons held or released by the driver.
 using System;
 using System.Collections.Generic;
 
@@ -43,5 +44,29 @@ namespace Ultraviolet.Input
         }
 
         internal void Release(GamePadButton button) => buttonsDown.Remove(button);
+    }
+
+    public partial class UltravioletInput
+    {
+        private readonly List<GamePadDevice> gamePads = new();
+
+        /// <summary>Raised when a gamepad is connected: the device and the player it belongs to.</summary>
+        public event Action<GamePadDevice, int> GamePadRegistered;
+
+        public int GetGamePadCount() => gamePads.Count;
+
+        public GamePadDevice GetGamePadForPlayer(int playerIndex) => playerIndex < gamePads.Count ? gamePads[playerIndex] : null;
+
+        /// <summary>The gamepad of the player, connected (with those of the players before it) on first use.</summary>
+        internal GamePadDevice ConnectGamePad(int playerIndex)
+        {
+            while (gamePads.Count <= playerIndex)
+            {
+                var device = new GamePadDevice(gamePads.Count);
+                gamePads.Add(device);
+                GamePadRegistered?.Invoke(device, device.PlayerIndex);
+            }
+            return gamePads[playerIndex];
+        }
     }
 }

@@ -3,6 +3,7 @@ using Ultraviolet.Input;
 using Ultraviolet.Presentation;
 using Ultraviolet.Presentation.Input;
 using Quareno.Content.Text.Global;
+using Quareno.Screens.UI.Settings;
 
 namespace Quareno.Screens.UI
 {
@@ -58,6 +59,7 @@ namespace Quareno.Screens.UI
 
         public void ClickOptions(DependencyObject element, RoutedEventData data)
         {
+            owner.Screens.Open(owner.UIScreenService.Get<SettingsScreen>());
         }
 
         public void ClickExit(DependencyObject element, RoutedEventData data)

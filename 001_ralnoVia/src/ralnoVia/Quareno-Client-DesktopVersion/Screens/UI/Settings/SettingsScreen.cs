@@ -10,7 +10,6 @@ using Quareno.Networking;
 using Quareno.Screens.UI.Panels;
 using static Ultraviolet.UI.UIScreen;
 using System.Runtime;
-using Ultraviolet.VisualBasic;
 
 namespace Quareno.Screens.UI.Settings
 {

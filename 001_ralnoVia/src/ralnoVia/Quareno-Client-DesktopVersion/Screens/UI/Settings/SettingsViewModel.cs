@@ -9,12 +9,10 @@ using Ultraviolet.Presentation;
 using Ultraviolet.Presentation.Controls;
 using Quareno.Networking;
 using Quareno.Settings;
-using Quareno.UI;
 using Quareno.Screens.UI.Panels;
 using Ultraviolet.Input;
 using Ultraviolet.Presentation.Input;
 using System.Data.SqlTypes;
-using Quareno.Screens.UI.Lobby;
 using Quareno.Content.Text.Global;
 
 namespace Quareno.Screens.UI.Settings

@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Linq;
+using Quareno.Screens.UI.Settings;
+using Quareno.Settings;
+using Ultraviolet;
+using Ultraviolet.Input;
+using Ultraviolet.Presentation;
+using Ultraviolet.Presentation.Controls;
+using Xunit;
+
+namespace Quareno.Tests
+{
+    public class SettingsTests
+    {
+        /// <summary>The client as the program starts it, moving the settings screen's volume slider once it is open.</summary>
+        private sealed class ObservedGame : QuarenoGame
+        {
+            public double? Volume;
+
+            protected override void OnUpdating(UltravioletTime time)
+            {
+                var view = Ultraviolet.GetScreens().Screens.Last().View as PresentationFoundationView;
+                if (Volume != null && view?.ViewModel is SettingsViewModel)
+                {
+                    view.Elements.OfType<Slider>().Single().Value = Volume.Value;
+                    Volume = null;
+                }
+                base.OnUpdating(time);
+            }
+        }
+
+        public SettingsTests()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "quareno-settings-" + Guid.NewGuid()));
+        }
+
+        private static string Run(string commands, double? volume = null)
+        {
+            var output = new StringWriter();
+            new ObservedGame { Volume = volume }.Run(new StringReader(commands), output);
+            return output.ToString();
+        }
+
+        [Fact]
+        public void RemappedControlsAndVolumeAreSavedOnBackAndReadAtTheNextStart()
+        {
+            var output = Run("click Options\nwait 1\nclick 0-btn-up\nkey Q\nclick 1-btn-2\nkey Escape\nshow\nclick back\nshow\n", volume: 40);
+
+            Assert.Contains("Button 0-btn-up: Up:Q", output);
+            Assert.Contains("Button 1-btn-2: Button 2:None", output);
+            Assert.Equal(output.LastIndexOf("screen LanConnectionScreen"), output.LastIndexOf("screen "));
+            var settings = new SettingsContainer();
+            Assert.Equal(40, settings.Volume);
+            Assert.Equal(Key.Q, settings.PlayerControlScheme[0].upButton.Key);
+            Assert.Null(settings.PlayerControlScheme[1].button2.Key);
+            Assert.Contains("Button 0-btn-up: Up:Q", Run("click Options\nshow\n"));
+        }
+
+        [Fact]
+        public void WithoutAFileEachPlayerHasAllControlsOnKeysOfTheirOwn()
+        {
+            var settings = new SettingsContainer();
+
+            var keys = settings.PlayerControlScheme.SelectMany(scheme => new[] { scheme.upButton, scheme.downButton, scheme.leftButton, scheme.rightButton,
+                scheme.button1, scheme.button2, scheme.button3, scheme.button4 }).Select(button => button.Key).ToList();
+            Assert.Equal(16, keys.Where(key => key != null).Distinct().Count());
+            Assert.Equal(Key.W, settings.PlayerControlScheme[0].upButton.Key);
+        }
+
+        [Fact]
+        public void GamePadButtonsMapFromPadsConnectedBeforeAndWhileTheScreenIsOpen()
+        {
+            var output = Run("key Pad1.B\nclick Options\nclick 0-btn-1\nkey Pad1.B\nclick 1-btn-1\nkey Pad2.A\nshow\nclick back\n");
+
+            Assert.Contains("Button 0-btn-1: Button 1:Pad1.B", output);
+            Assert.Contains("Button 1-btn-1: Button 1:Pad2.A", output);
+            var button = new SettingsContainer().PlayerControlScheme[1].button1;
+            Assert.Equal((1, GamePadButton.A), (button.JoystickNum, button.PadButton));
+        }
+
+        [Fact]
+        public void InputMapsNothingBeforeAControlIsClickedNorAfterTheScreenCloses()
+        {
+            var output = Run("click Options\nkey Q\nclick 0-btn-up\nclick back\nkey E\nkey Pad1.A\nclick Options\nshow\n");
+
+            Assert.Contains("Button 0-btn-up: Up:W", output);
+        }
+    }
+}
