@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net.WebSockets;
 using System.Threading;
@@ -9,8 +10,10 @@ using LobbyServer;
 using Microsoft.AspNetCore.Builder;
 using Phoenix;
 using Quareno.Networking;
+using Quareno.Screens.UI.Panels;
 using Quareno.Screens.UI.Shared;
 using Ultraviolet;
+using Ultraviolet.Presentation;
 using Ultraviolet.Presentation.Controls;
 using Xunit;
 
@@ -135,7 +138,7 @@ namespace Quareno.Tests
         }
 
         [Fact]
-        public void RoomKeepsTwoPlayersAtMostAndRefusesUnknownRooms()
+        public void RoomKeepsTwoPlayersAtMostAndStartsOnlyWithTwo()
         {
             var alice = Login("alice");
             var bob = Login("bob");
@@ -148,7 +151,9 @@ namespace Quareno.Tests
 
             alice.sendCustomChatCommand("invoke_game_start", null);
             alice.sendCustomChatCommand("player_join", null);
+            Eventually(() => PlayerList(rooms[1])?.Length == 1);
             bob.sendCustomChatCommand("player_join", null);
+            Eventually(() => PlayerList(rooms[2])?.Length == 2);
             carol.sendCustomChatCommand("player_join", null);
             Eventually(() => rooms[2].Last("join_fail") != null);
             Assert.Equal("The game is full.", (string)rooms[2].Last("join_fail").payload["message"]);
@@ -158,10 +163,24 @@ namespace Quareno.Tests
 
             bob.sendCustomChatCommand("player_leave", null);
             Eventually(() => PlayerList(rooms[2])?.Length == 1);
+        }
 
-            var lost = JoinChat(Login("dave"), "room:99", "join_fail");
-            Eventually(() => lost.Last("join_fail") != null);
-            Assert.Equal("There is no game 99.", (string)lost.Last("join_fail").payload["message"]);
+        [Fact]
+        public void JoinTheServerRefusesIsShownInTheChat()
+        {
+            var file = Path.GetTempFileName();
+            File.WriteAllText(file, "<View><ChatPanel Name=\"chat\"/></View>");
+            var view = PresentationFoundationView.Load(uv, file);
+            File.Delete(file);
+            view.SetViewModel(null);
+            var chat = view.Elements.OfType<ChatPanel>().Single();
+            var chatText = view.Elements.OfType<TextBox>().Single(element => element.Name == "chatTextBox");
+
+            chat.prepareForJoin(Login("dave"), "room:99");
+            chat.finallizeJoin();
+
+            Eventually(() => chatText.Text.ToString().Contains("There is no game 99."));
+            Assert.StartsWith("SERVER ERROR:", chatText.Text.ToString());
         }
 
         [Fact]
