@@ -18,7 +18,7 @@ namespace Ultraviolet
             uv.GetScreens().Screens.Select(screen => screen.View).OfType<PresentationFoundationView>();
 
         /// <summary>The element NAME (NAME#2: the second of that name) on the topmost screen that has one.</summary>
-        private T FindElement<T>(string reference) where T : FrameworkElement
+        private T FindElement<T>(string reference, string kind) where T : FrameworkElement
         {
             var parts = reference.Split('#');
             var index = parts.Length > 1 && int.TryParse(parts[1], out var number) ? number : 1;
@@ -31,13 +31,13 @@ namespace Ultraviolet
                     break;
                 return element;
             }
-            output.WriteLine($"driver: no {typeof(T).Name} '{reference}' on the open screens");
+            output.WriteLine($"driver: no {kind} '{reference}' on the open screens");
             return null;
         }
 
         private void Click(string reference)
         {
-            var button = FindElement<ButtonBase>(reference);
+            var button = FindElement<ButtonBase>(reference, "button");
             if (button == null)
                 return;
             if (!button.IsEnabled)
@@ -52,7 +52,7 @@ namespace Ultraviolet
         private void Text(string argument)
         {
             var parts = argument.Split(' ', 2);
-            var textBox = FindElement<TextBox>(parts[0]);
+            var textBox = FindElement<TextBox>(parts[0], "text box");
             if (textBox == null)
                 return;
             textBox.Focus();
@@ -96,7 +96,8 @@ namespace Ultraviolet
                 view.Update(null);
                 foreach (var element in view.Elements.OfType<FrameworkElement>().Where(element => element.Name != null && !InItem(element)))
                 {
-                    output.WriteLine($"  {element.GetType().Name} {element.Name}: {Describe(element)}{(element.IsEnabled ? "" : " (disabled)")}");
+                    var description = Describe(element);
+                    output.WriteLine($"  {element.GetType().Name} {element.Name}{(description == null ? "" : ": " + description)}{(element.IsEnabled ? "" : " (disabled)")}");
                     if (element is ItemsControl list)
                         foreach (var item in list.ItemContainers)
                             output.WriteLine("    - " + string.Join(" | ", PresentationFoundationView.Descendants(item).Skip(1).Select(DescribeInItem).Where(text => text != null).DefaultIfEmpty(Describe(item))));

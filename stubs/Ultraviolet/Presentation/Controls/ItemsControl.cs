@@ -62,7 +62,7 @@ namespace Ultraviolet.Presentation.Controls
 
         private UIElement CreateItemContainer(object item)
         {
-            var container = new ListBoxItem(Ultraviolet, null) { Parent = this, View = View };
+            var container = new ListBoxItem(Ultraviolet, null) { Parent = this };
             container.Content = ItemTemplate == null ? item?.ToString() : ItemTemplate.Build(container, item);
             return container;
         }
