@@ -11,8 +11,14 @@ using Xunit;
 
 namespace Quareno.Tests
 {
-    public class SettingsTests
+    /// <summary>Runs alone, with the configuration folder pointed at a new empty folder: no other test reads the settings written here.</summary>
+    [CollectionDefinition(nameof(SettingsTests), DisableParallelization = true)]
+    [Collection(nameof(SettingsTests))]
+    public class SettingsTests : IDisposable
     {
+        private readonly string configurationFolder = Path.Combine(Path.GetTempPath(), "quareno-settings-" + Guid.NewGuid());
+        private readonly string previousConfigurationFolder = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+
         /// <summary>The client as the program starts it, moving the settings screen's volume slider once it is open.</summary>
         private sealed class ObservedGame : QuarenoGame
         {
@@ -32,7 +38,14 @@ namespace Quareno.Tests
 
         public SettingsTests()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "quareno-settings-" + Guid.NewGuid()));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configurationFolder);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", previousConfigurationFolder);
+            if (Directory.Exists(configurationFolder))
+                Directory.Delete(configurationFolder, true);
         }
 
         private static string Run(string commands, double? volume = null)
