@@ -5,12 +5,10 @@ using Ultraviolet.Graphics.Graphics2D;
 using Ultraviolet.Input;
 using Ultraviolet.Platform;
 using Ultraviolet.Presentation.Animations;
-using Ultraviolet.Presentation.Collections;
 using Ultraviolet.Presentation.Controls;
 using Ultraviolet.Presentation.Controls.Primitives;
 using Ultraviolet.Presentation.Input;
 using Ultraviolet.Presentation.Media;
-using Ultraviolet.Presentation.Views;
 
 namespace Ultraviolet.Presentation.CompiledExpressions
 {
@@ -102,11 +100,11 @@ namespace Ultraviolet.Presentation.CompiledExpressions
 	        {
 	            (value as global::Ultraviolet.Presentation.UIElement).ClearTriggeredValues(recursive);
 	        }
-	        public void Draw(global::Ultraviolet.UltravioletTime time, global::Ultraviolet.Presentation.Media.DrawingContext dc)
+	        public void Draw(global::Ultraviolet.UltravioletTime time, global::Ultraviolet.Presentation.DrawingContext dc)
 	        {
 	            (value as global::Ultraviolet.Presentation.UIElement).Draw(time, dc);
 	        }
-	        public void DrawToRenderTarget(global::Ultraviolet.UltravioletTime time, global::Ultraviolet.Presentation.Media.DrawingContext dc, global::Ultraviolet.Graphics.RenderTarget2D target, global::Ultraviolet.Matrix? transform)
+	        public void DrawToRenderTarget(global::Ultraviolet.UltravioletTime time, global::Ultraviolet.Presentation.DrawingContext dc, global::Ultraviolet.Graphics.RenderTarget2D target, global::Ultraviolet.Matrix? transform)
 	        {
 	            (value as global::Ultraviolet.Presentation.UIElement).DrawToRenderTarget(time, dc, target, transform);
 	        }

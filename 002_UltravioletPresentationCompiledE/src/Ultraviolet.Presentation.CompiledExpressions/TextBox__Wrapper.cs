@@ -1409,7 +1409,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
 		/// <summary>
 		/// Gets or sets the data source's Font property.
 		/// </summary>
-		public Ultraviolet.SourcedResource<Ultraviolet.Graphics.Graphics2D.UltravioletFont> Font
+		public Ultraviolet.Presentation.SourcedResource<Ultraviolet.Graphics.Graphics2D.UltravioletFont> Font
 		{
 			get { return ((global::Ultraviolet.Presentation.Controls.Control)value).Font; }
 			set { ((global::Ultraviolet.Presentation.Controls.Control)this.value).Font = value; }

@@ -5,16 +5,12 @@ using Ultraviolet.Graphics;
 using Ultraviolet.Graphics.Graphics2D;
 using Ultraviolet.Presentation;
 using Ultraviolet.Presentation.Animations;
-using Ultraviolet.Presentation.Components;
 using Ultraviolet.Presentation.Controls;
 using Ultraviolet.Presentation.Controls.Primitives;
 using Ultraviolet.Presentation.Input;
 using Ultraviolet.Presentation.Media;
 using Ultraviolet.Presentation.Media.Effects;
-using Ultraviolet.Presentation.Media.PrimitiveTypes;
 using Ultraviolet.Presentation.Styles;
-using Ultraviolet.Presentation.Styles.PrimitiveTypes;
-using Ultraviolet.Presentation.Themes;
 
 namespace Ultraviolet.Presentation.CompiledExpressions
 {

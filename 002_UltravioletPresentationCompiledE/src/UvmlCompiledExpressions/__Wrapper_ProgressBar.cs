@@ -764,7 +764,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
             }
         }
 
-        public Effect Effect 
+        public Ultraviolet.Presentation.Media.Effects.Effect Effect 
         { 
             get
             {

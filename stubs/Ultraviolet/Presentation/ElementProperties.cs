@@ -4,16 +4,16 @@ namespace Ultraviolet.Presentation
 {
     public partial class UIElement
     {
-        public static readonly DependencyProperty ActualWidthProperty = DependencyProperty.Register("ActualWidth", typeof(double), typeof(UIElement));
+        public static readonly DependencyProperty ActualWidthProperty = new DependencyProperty("ActualWidth");
     }
 
     public partial class FrameworkElement
     {
-        public static readonly DependencyProperty MinWidthProperty = DependencyProperty.Register("MinWidth", typeof(double), typeof(FrameworkElement));
+        public static readonly DependencyProperty MinWidthProperty = new DependencyProperty("MinWidth");
 
-        public static readonly DependencyProperty MinHeightProperty = DependencyProperty.Register("MinHeight", typeof(double), typeof(FrameworkElement));
+        public static readonly DependencyProperty MinHeightProperty = new DependencyProperty("MinHeight");
 
-        public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register("Padding", typeof(Thickness), typeof(FrameworkElement));
+        public static readonly DependencyProperty PaddingProperty = new DependencyProperty("Padding");
     }
 }
 
@@ -21,8 +21,8 @@ namespace Ultraviolet.Presentation.Controls
 {
     public partial class Control
     {
-        public static readonly DependencyProperty HorizontalContentAlignmentProperty = DependencyProperty.Register("HorizontalContentAlignment", typeof(HorizontalAlignment), typeof(Control));
+        public static readonly DependencyProperty HorizontalContentAlignmentProperty = new DependencyProperty("HorizontalContentAlignment");
 
-        public static readonly DependencyProperty VerticalContentAlignmentProperty = DependencyProperty.Register("VerticalContentAlignment", typeof(VerticalAlignment), typeof(Control));
+        public static readonly DependencyProperty VerticalContentAlignmentProperty = new DependencyProperty("VerticalContentAlignment");
     }
 }

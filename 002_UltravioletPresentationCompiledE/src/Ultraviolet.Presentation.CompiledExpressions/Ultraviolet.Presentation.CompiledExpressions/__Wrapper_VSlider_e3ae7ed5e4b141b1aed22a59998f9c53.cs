@@ -6,16 +6,12 @@ using Ultraviolet.Graphics;
 using Ultraviolet.Graphics.Graphics2D;
 using Ultraviolet.Presentation;
 using Ultraviolet.Presentation.Animations;
-using Ultraviolet.Presentation.Components;
 using Ultraviolet.Presentation.Controls;
 using Ultraviolet.Presentation.Controls.Primitives;
 using Ultraviolet.Presentation.Input;
 using Ultraviolet.Presentation.Media;
 using Ultraviolet.Presentation.Media.Effects;
-using Ultraviolet.Presentation.Shapes;
 using Ultraviolet.Presentation.Styles;
-using Ultraviolet.Presentation.Themes;
-using Ultraviolet.Presentation.Views;
 
 namespace Ultraviolet.Presentation.CompiledExpressions
 {
@@ -465,7 +461,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         }
 
         /// <inheritdoc/>
-        public Ultraviolet.SourcedResource<Ultraviolet.Graphics.Graphics2D.UltravioletFont> Font
+        public Ultraviolet.Presentation.SourcedResource<Ultraviolet.Graphics.Graphics2D.UltravioletFont> Font
         {
             get => ((Ultraviolet.Presentation.Controls.Control)value).Font;
             set => ((Ultraviolet.Presentation.Controls.Control)this.value).Font = value;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Ultraviolet.Graphics;
 using Ultraviolet.Graphics.Graphics2D;
 using Ultraviolet.Presentation.Animations;
-using Ultraviolet.Presentation.Components;
 using Ultraviolet.Presentation.Input;
 using Ultraviolet.Presentation.Media;
 using Ultraviolet.Presentation.Media.Effects;

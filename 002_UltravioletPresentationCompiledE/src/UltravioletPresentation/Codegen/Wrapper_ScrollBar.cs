@@ -7,14 +7,9 @@ using Ultraviolet.Presentation;
 using Ultraviolet.Presentation.Controls;
 using Ultraviolet.Presentation.Controls.Primitives;
 using Ultraviolet.Presentation.Animations;
-using Ultraviolet.Presentation.Data;
 using Ultraviolet.Presentation.Media;
 using Ultraviolet.Presentation.Media.Effects;
 using Ultraviolet.Presentation.Styles;
-using Ultraviolet.Presentation.Uvml.TypeConverters;
-using Ultraviolet.Presentation.Uvml.ValueConverters;
-using Ultraviolet.Presentation.Views;
-using Ultraviolet.Presentation.Views.Uvml;
 
 namespace Ultraviolet.Presentation.CompiledExpressions
 {

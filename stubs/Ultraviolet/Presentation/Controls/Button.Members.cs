@@ -3,10 +3,10 @@ namespace Ultraviolet.Presentation.Controls
 {
     public partial class Button
     {
-        public static readonly DependencyProperty IsCancelProperty = DependencyProperty.Register("IsCancel", typeof(bool), typeof(Button));
+        public static readonly DependencyProperty IsCancelProperty = new DependencyProperty("IsCancel");
 
-        public static readonly DependencyProperty IsDefaultProperty = DependencyProperty.Register("IsDefault", typeof(bool), typeof(Button));
+        public static readonly DependencyProperty IsDefaultProperty = new DependencyProperty("IsDefault");
 
-        public static readonly DependencyProperty IsDefaultedProperty = DependencyProperty.Register("IsDefaulted", typeof(bool), typeof(Button));
+        public static readonly DependencyProperty IsDefaultedProperty = new DependencyProperty("IsDefaulted");
     }
 }

@@ -20,49 +20,65 @@ namespace Ultraviolet.Presentation.Controls
 
     public partial class ListBox
     {
-        public static readonly DependencyProperty SelectedItemsProperty = DependencyProperty.Register("SelectedItems", typeof(ListBoxSelectedItems), typeof(ListBox));
+        public static readonly DependencyProperty SelectedItemsProperty = new DependencyProperty("SelectedItems");
 
-        public static readonly DependencyProperty SelectionModeProperty = DependencyProperty.Register("SelectionMode", typeof(SelectionMode), typeof(ListBox));
+        public static readonly DependencyProperty SelectionModeProperty = new DependencyProperty("SelectionMode");
 
-        public ListBoxSelectedItems SelectedItems { get; } = new ListBoxSelectedItems();
+        public ListBoxSelectedItems SelectedItems => GetValue<ListBoxSelectedItems>(SelectedItemsProperty);
 
-        public SelectionMode SelectionMode { get; set; }
+        public SelectionMode SelectionMode
+        {
+            get => GetValue<SelectionMode>(SelectionModeProperty);
+            set => SetValue(SelectionModeProperty, value);
+        }
     }
 
     public partial class ComboBox : Selector
     {
-        public static readonly DependencyProperty IsDropDownOpenProperty = DependencyProperty.Register("IsDropDownOpen", typeof(bool), typeof(ComboBox));
-        public static readonly DependencyProperty MaxDropDownHeightProperty = DependencyProperty.Register("MaxDropDownHeight", typeof(double), typeof(ComboBox));
-        public static readonly DependencyProperty ActualMaxDropDownHeightProperty = DependencyProperty.Register("ActualMaxDropDownHeight", typeof(double), typeof(ComboBox));
-        public static readonly DependencyProperty SelectionBoxItemProperty = DependencyProperty.Register("SelectionBoxItem", typeof(object), typeof(ComboBox));
-        public static readonly DependencyProperty SelectionBoxItemStringFormatProperty = DependencyProperty.Register("SelectionBoxItemStringFormat", typeof(string), typeof(ComboBox));
+        public static readonly DependencyProperty IsDropDownOpenProperty = new DependencyProperty("IsDropDownOpen");
+        public static readonly DependencyProperty MaxDropDownHeightProperty = new DependencyProperty("MaxDropDownHeight");
+        public static readonly DependencyProperty ActualMaxDropDownHeightProperty = new DependencyProperty("ActualMaxDropDownHeight");
+        public static readonly DependencyProperty SelectionBoxItemProperty = new DependencyProperty("SelectionBoxItem");
+        public static readonly DependencyProperty SelectionBoxItemStringFormatProperty = new DependencyProperty("SelectionBoxItemStringFormat");
 
         public ComboBox(UltravioletContext uv, string name)
             : base(uv, name)
         {
         }
 
-        public bool IsDropDownOpen { get; set; }
+        public bool IsDropDownOpen
+        {
+            get => GetValue<bool>(IsDropDownOpenProperty);
+            set => SetValue(IsDropDownOpenProperty, value);
+        }
 
-        public double MaxDropDownHeight { get; set; }
+        public double MaxDropDownHeight
+        {
+            get => GetValue<double>(MaxDropDownHeightProperty);
+            set => SetValue(MaxDropDownHeightProperty, value);
+        }
 
-        public double ActualMaxDropDownHeight => MaxDropDownHeight;
+        public double ActualMaxDropDownHeight => GetValue<double>(ActualMaxDropDownHeightProperty);
 
-        public object SelectionBoxItem => SelectedItem;
+        public object SelectionBoxItem => GetValue<object>(SelectionBoxItemProperty);
 
-        public string SelectionBoxItemStringFormat => ItemStringFormat;
+        public string SelectionBoxItemStringFormat => GetValue<string>(SelectionBoxItemStringFormatProperty);
     }
 
     public partial class TabControl : Selector
     {
-        public static readonly DependencyProperty TabStripPlacementProperty = DependencyProperty.Register("TabStripPlacement", typeof(Dock), typeof(TabControl));
+        public static readonly DependencyProperty TabStripPlacementProperty = new DependencyProperty("TabStripPlacement");
 
         public TabControl(UltravioletContext uv, string name)
             : base(uv, name)
         {
         }
 
-        public Dock TabStripPlacement { get; set; }
+        public Dock TabStripPlacement
+        {
+            get => GetValue<Dock>(TabStripPlacementProperty);
+            set => SetValue(TabStripPlacementProperty, value);
+        }
     }
 }
 

@@ -4,19 +4,23 @@ namespace Ultraviolet.Presentation.Controls
 {
     public partial class ListBoxItem
     {
-        public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register("IsSelected", typeof(bool), typeof(ListBoxItem));
+        public static readonly DependencyProperty IsSelectedProperty = new DependencyProperty("IsSelected");
 
-        public static readonly DependencyProperty HighlightOpacityProperty = DependencyProperty.Register("HighlightOpacity", typeof(double), typeof(ListBoxItem));
+        public static readonly DependencyProperty HighlightOpacityProperty = new DependencyProperty("HighlightOpacity");
 
         public static readonly RoutedEvent SelectedEvent = new RoutedEvent("Selected", typeof(RoutedEventHandler));
 
         public static readonly RoutedEvent SelectedByUserEvent = new RoutedEvent("SelectedByUser", typeof(RoutedEventHandler));
 
-        public bool IsSelected { get; set; }
+        public bool IsSelected
+        {
+            get => GetValue<bool>(IsSelectedProperty);
+            set => SetValue(IsSelectedProperty, value);
+        }
 
         public bool IsHighlighted { get; }
 
-        public double HighlightOpacity { get; }
+        public double HighlightOpacity => GetValue<double>(HighlightOpacityProperty);
     }
 
     public partial class ComboBoxItem : ListBoxItem
@@ -29,7 +33,7 @@ namespace Ultraviolet.Presentation.Controls
 
     public partial class TabItem : ContentControl
     {
-        public static readonly DependencyProperty IsSelectedProperty = DependencyProperty.Register("IsSelected", typeof(bool), typeof(TabItem));
+        public static readonly DependencyProperty IsSelectedProperty = new DependencyProperty("IsSelected");
 
         public static readonly RoutedEvent SelectedEvent = new RoutedEvent("Selected", typeof(RoutedEventHandler));
 
@@ -46,7 +50,11 @@ namespace Ultraviolet.Presentation.Controls
 
         public string HeaderStringFormat { get; set; }
 
-        public bool IsSelected { get; set; }
+        public bool IsSelected
+        {
+            get => GetValue<bool>(IsSelectedProperty);
+            set => SetValue(IsSelectedProperty, value);
+        }
     }
 
     public partial class ToolTip : ContentControl

@@ -5,13 +5,17 @@ namespace Ultraviolet.Presentation.Controls
 {
     public partial class NumericUpDown : RangeBase
     {
-        public static readonly DependencyProperty DecimalPlacesProperty = DependencyProperty.Register("DecimalPlaces", typeof(int), typeof(NumericUpDown));
+        public static readonly DependencyProperty DecimalPlacesProperty = new DependencyProperty("DecimalPlaces");
 
         public NumericUpDown(UltravioletContext uv, string name)
             : base(uv, name)
         {
         }
 
-        public int DecimalPlaces { get; set; }
+        public int DecimalPlaces
+        {
+            get => GetValue<int>(DecimalPlacesProperty);
+            set => SetValue(DecimalPlacesProperty, value);
+        }
     }
 }

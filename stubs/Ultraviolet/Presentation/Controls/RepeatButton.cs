@@ -5,17 +5,25 @@ namespace Ultraviolet.Presentation.Controls
 {
     public partial class RepeatButton : ButtonBase
     {
-        public static readonly DependencyProperty DelayProperty = DependencyProperty.Register("Delay", typeof(double), typeof(RepeatButton));
+        public static readonly DependencyProperty DelayProperty = new DependencyProperty("Delay");
 
-        public static readonly DependencyProperty IntervalProperty = DependencyProperty.Register("Interval", typeof(double), typeof(RepeatButton));
+        public static readonly DependencyProperty IntervalProperty = new DependencyProperty("Interval");
 
         public RepeatButton(UltravioletContext uv, string name)
             : base(uv, name)
         {
         }
 
-        public double Delay { get; set; }
+        public double Delay
+        {
+            get => GetValue<double>(DelayProperty);
+            set => SetValue(DelayProperty, value);
+        }
 
-        public double Interval { get; set; }
+        public double Interval
+        {
+            get => GetValue<double>(IntervalProperty);
+            set => SetValue(IntervalProperty, value);
+        }
     }
 }

@@ -4,23 +4,23 @@ namespace Ultraviolet.Presentation.Controls
 {
     public partial class ScrollViewer : ContentControl
     {
-        public static readonly DependencyProperty HorizontalScrollBarVisibilityProperty = DependencyProperty.Register("HorizontalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer));
-        public static readonly DependencyProperty VerticalScrollBarVisibilityProperty = DependencyProperty.Register("VerticalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(ScrollViewer));
-        public static readonly DependencyProperty ComputedHorizontalScrollBarVisibilityProperty = DependencyProperty.Register("ComputedHorizontalScrollBarVisibility", typeof(Visibility), typeof(ScrollViewer));
-        public static readonly DependencyProperty ComputedVerticalScrollBarVisibilityProperty = DependencyProperty.Register("ComputedVerticalScrollBarVisibility", typeof(Visibility), typeof(ScrollViewer));
-        public static readonly DependencyProperty IsDeferredScrollingEnabledProperty = DependencyProperty.Register("IsDeferredScrollingEnabled", typeof(bool), typeof(ScrollViewer));
-        public static readonly DependencyProperty ContentClippedProperty = DependencyProperty.Register("ContentClipped", typeof(bool), typeof(ScrollViewer));
-        public static readonly DependencyProperty ContentMarginProperty = DependencyProperty.Register("ContentMargin", typeof(Thickness), typeof(ScrollViewer));
-        public static readonly DependencyProperty ContentHorizontalOffsetProperty = DependencyProperty.Register("ContentHorizontalOffset", typeof(double), typeof(ScrollViewer));
-        public static readonly DependencyProperty ContentVerticalOffsetProperty = DependencyProperty.Register("ContentVerticalOffset", typeof(double), typeof(ScrollViewer));
-        public static readonly DependencyProperty HorizontalOffsetProperty = DependencyProperty.Register("HorizontalOffset", typeof(double), typeof(ScrollViewer));
-        public static readonly DependencyProperty VerticalOffsetProperty = DependencyProperty.Register("VerticalOffset", typeof(double), typeof(ScrollViewer));
-        public static readonly DependencyProperty ExtentWidthProperty = DependencyProperty.Register("ExtentWidth", typeof(double), typeof(ScrollViewer));
-        public static readonly DependencyProperty ExtentHeightProperty = DependencyProperty.Register("ExtentHeight", typeof(double), typeof(ScrollViewer));
-        public static readonly DependencyProperty ViewportWidthProperty = DependencyProperty.Register("ViewportWidth", typeof(double), typeof(ScrollViewer));
-        public static readonly DependencyProperty ViewportHeightProperty = DependencyProperty.Register("ViewportHeight", typeof(double), typeof(ScrollViewer));
-        public static readonly DependencyProperty ScrollableWidthProperty = DependencyProperty.Register("ScrollableWidth", typeof(double), typeof(ScrollViewer));
-        public static readonly DependencyProperty ScrollableHeightProperty = DependencyProperty.Register("ScrollableHeight", typeof(double), typeof(ScrollViewer));
+        public static readonly DependencyProperty HorizontalScrollBarVisibilityProperty = new DependencyProperty("HorizontalScrollBarVisibility");
+        public static readonly DependencyProperty VerticalScrollBarVisibilityProperty = new DependencyProperty("VerticalScrollBarVisibility");
+        public static readonly DependencyProperty ComputedHorizontalScrollBarVisibilityProperty = new DependencyProperty("ComputedHorizontalScrollBarVisibility");
+        public static readonly DependencyProperty ComputedVerticalScrollBarVisibilityProperty = new DependencyProperty("ComputedVerticalScrollBarVisibility");
+        public static readonly DependencyProperty IsDeferredScrollingEnabledProperty = new DependencyProperty("IsDeferredScrollingEnabled");
+        public static readonly DependencyProperty ContentClippedProperty = new DependencyProperty("ContentClipped");
+        public static readonly DependencyProperty ContentMarginProperty = new DependencyProperty("ContentMargin");
+        public static readonly DependencyProperty ContentHorizontalOffsetProperty = new DependencyProperty("ContentHorizontalOffset");
+        public static readonly DependencyProperty ContentVerticalOffsetProperty = new DependencyProperty("ContentVerticalOffset");
+        public static readonly DependencyProperty HorizontalOffsetProperty = new DependencyProperty("HorizontalOffset");
+        public static readonly DependencyProperty VerticalOffsetProperty = new DependencyProperty("VerticalOffset");
+        public static readonly DependencyProperty ExtentWidthProperty = new DependencyProperty("ExtentWidth");
+        public static readonly DependencyProperty ExtentHeightProperty = new DependencyProperty("ExtentHeight");
+        public static readonly DependencyProperty ViewportWidthProperty = new DependencyProperty("ViewportWidth");
+        public static readonly DependencyProperty ViewportHeightProperty = new DependencyProperty("ViewportHeight");
+        public static readonly DependencyProperty ScrollableWidthProperty = new DependencyProperty("ScrollableWidth");
+        public static readonly DependencyProperty ScrollableHeightProperty = new DependencyProperty("ScrollableHeight");
 
         public static readonly RoutedEvent ScrollChangedEvent = new RoutedEvent("ScrollChanged", typeof(RoutedEventHandler));
 
@@ -29,39 +29,67 @@ namespace Ultraviolet.Presentation.Controls
         {
         }
 
-        public ScrollBarVisibility HorizontalScrollBarVisibility { get; set; }
+        public ScrollBarVisibility HorizontalScrollBarVisibility
+        {
+            get => GetValue<ScrollBarVisibility>(HorizontalScrollBarVisibilityProperty);
+            set => SetValue(HorizontalScrollBarVisibilityProperty, value);
+        }
 
-        public ScrollBarVisibility VerticalScrollBarVisibility { get; set; }
+        public ScrollBarVisibility VerticalScrollBarVisibility
+        {
+            get => GetValue<ScrollBarVisibility>(VerticalScrollBarVisibilityProperty);
+            set => SetValue(VerticalScrollBarVisibilityProperty, value);
+        }
 
-        public Visibility ComputedHorizontalScrollBarVisibility { get; }
+        public Visibility ComputedHorizontalScrollBarVisibility => GetValue<Visibility>(ComputedHorizontalScrollBarVisibilityProperty);
 
-        public Visibility ComputedVerticalScrollBarVisibility { get; }
+        public Visibility ComputedVerticalScrollBarVisibility => GetValue<Visibility>(ComputedVerticalScrollBarVisibilityProperty);
 
-        public bool IsDeferredScrollingEnabled { get; set; }
+        public bool IsDeferredScrollingEnabled
+        {
+            get => GetValue<bool>(IsDeferredScrollingEnabledProperty);
+            set => SetValue(IsDeferredScrollingEnabledProperty, value);
+        }
 
-        public bool ContentClipped { get; set; }
+        public bool ContentClipped
+        {
+            get => GetValue<bool>(ContentClippedProperty);
+            set => SetValue(ContentClippedProperty, value);
+        }
 
-        public Thickness ContentMargin { get; set; }
+        public Thickness ContentMargin
+        {
+            get => GetValue<Thickness>(ContentMarginProperty);
+            set => SetValue(ContentMarginProperty, value);
+        }
 
-        public double ContentHorizontalOffset => HorizontalOffset;
+        public double ContentHorizontalOffset => GetValue<double>(ContentHorizontalOffsetProperty);
 
-        public double ContentVerticalOffset => VerticalOffset;
+        public double ContentVerticalOffset => GetValue<double>(ContentVerticalOffsetProperty);
 
-        public double HorizontalOffset { get; private set; }
+        public double HorizontalOffset
+        {
+            get => GetValue<double>(HorizontalOffsetProperty);
+            private set => SetValue(HorizontalOffsetProperty, value);
+        }
 
-        public double VerticalOffset { get; private set; }
+        public double VerticalOffset
+        {
+            get => GetValue<double>(VerticalOffsetProperty);
+            private set => SetValue(VerticalOffsetProperty, value);
+        }
 
-        public double ExtentWidth { get; }
+        public double ExtentWidth => GetValue<double>(ExtentWidthProperty);
 
-        public double ExtentHeight { get; }
+        public double ExtentHeight => GetValue<double>(ExtentHeightProperty);
 
-        public double ViewportWidth { get; }
+        public double ViewportWidth => GetValue<double>(ViewportWidthProperty);
 
-        public double ViewportHeight { get; }
+        public double ViewportHeight => GetValue<double>(ViewportHeightProperty);
 
-        public double ScrollableWidth { get; }
+        public double ScrollableWidth => GetValue<double>(ScrollableWidthProperty);
 
-        public double ScrollableHeight { get; }
+        public double ScrollableHeight => GetValue<double>(ScrollableHeightProperty);
 
         public static ScrollBarVisibility GetHorizontalScrollBarVisibility(DependencyObject element) => element.GetValue<ScrollBarVisibility>(HorizontalScrollBarVisibilityProperty);
 

@@ -7,14 +7,14 @@ namespace Ultraviolet.Presentation.Controls
 {
     public partial class Slider
     {
-        public static readonly DependencyProperty OrientationProperty = DependencyProperty.Register("Orientation", typeof(Orientation), typeof(Slider));
-        public static readonly DependencyProperty DelayProperty = DependencyProperty.Register("Delay", typeof(double), typeof(Slider));
-        public static readonly DependencyProperty IntervalProperty = DependencyProperty.Register("Interval", typeof(double), typeof(Slider));
-        public static readonly DependencyProperty IsDirectionReversedProperty = DependencyProperty.Register("IsDirectionReversed", typeof(bool), typeof(Slider));
-        public static readonly DependencyProperty IsMoveToPointEnabledProperty = DependencyProperty.Register("IsMoveToPointEnabled", typeof(bool), typeof(Slider));
-        public static readonly DependencyProperty IsSnapToTickEnabledProperty = DependencyProperty.Register("IsSnapToTickEnabled", typeof(bool), typeof(Slider));
-        public static readonly DependencyProperty TickFrequencyProperty = DependencyProperty.Register("TickFrequency", typeof(double), typeof(Slider));
-        public static readonly DependencyProperty TickPlacementProperty = DependencyProperty.Register("TickPlacement", typeof(TickPlacement), typeof(Slider));
+        public static readonly DependencyProperty OrientationProperty = new DependencyProperty("Orientation");
+        public static readonly DependencyProperty DelayProperty = new DependencyProperty("Delay");
+        public static readonly DependencyProperty IntervalProperty = new DependencyProperty("Interval");
+        public static readonly DependencyProperty IsDirectionReversedProperty = new DependencyProperty("IsDirectionReversed");
+        public static readonly DependencyProperty IsMoveToPointEnabledProperty = new DependencyProperty("IsMoveToPointEnabled");
+        public static readonly DependencyProperty IsSnapToTickEnabledProperty = new DependencyProperty("IsSnapToTickEnabled");
+        public static readonly DependencyProperty TickFrequencyProperty = new DependencyProperty("TickFrequency");
+        public static readonly DependencyProperty TickPlacementProperty = new DependencyProperty("TickPlacement");
 
         public static readonly RoutedCommand IncreaseSmallCommand = new RoutedCommand("IncreaseSmall");
         public static readonly RoutedCommand DecreaseSmallCommand = new RoutedCommand("DecreaseSmall");
@@ -23,21 +23,53 @@ namespace Ultraviolet.Presentation.Controls
         public static readonly RoutedCommand MinimizeValueCommand = new RoutedCommand("MinimizeValue");
         public static readonly RoutedCommand MaximizeValueCommand = new RoutedCommand("MaximizeValue");
 
-        public Orientation Orientation { get; set; }
+        public Orientation Orientation
+        {
+            get => GetValue<Orientation>(OrientationProperty);
+            set => SetValue(OrientationProperty, value);
+        }
 
-        public double Delay { get; set; }
+        public double Delay
+        {
+            get => GetValue<double>(DelayProperty);
+            set => SetValue(DelayProperty, value);
+        }
 
-        public double Interval { get; set; }
+        public double Interval
+        {
+            get => GetValue<double>(IntervalProperty);
+            set => SetValue(IntervalProperty, value);
+        }
 
-        public bool IsDirectionReversed { get; set; }
+        public bool IsDirectionReversed
+        {
+            get => GetValue<bool>(IsDirectionReversedProperty);
+            set => SetValue(IsDirectionReversedProperty, value);
+        }
 
-        public bool IsMoveToPointEnabled { get; set; }
+        public bool IsMoveToPointEnabled
+        {
+            get => GetValue<bool>(IsMoveToPointEnabledProperty);
+            set => SetValue(IsMoveToPointEnabledProperty, value);
+        }
 
-        public bool IsSnapToTickEnabled { get; set; }
+        public bool IsSnapToTickEnabled
+        {
+            get => GetValue<bool>(IsSnapToTickEnabledProperty);
+            set => SetValue(IsSnapToTickEnabledProperty, value);
+        }
 
-        public double TickFrequency { get; set; }
+        public double TickFrequency
+        {
+            get => GetValue<double>(TickFrequencyProperty);
+            set => SetValue(TickFrequencyProperty, value);
+        }
 
-        public TickPlacement TickPlacement { get; set; }
+        public TickPlacement TickPlacement
+        {
+            get => GetValue<TickPlacement>(TickPlacementProperty);
+            set => SetValue(TickPlacementProperty, value);
+        }
 
         public Track Track { get; }
     }

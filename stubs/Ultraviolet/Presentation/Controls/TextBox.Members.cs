@@ -9,28 +9,58 @@ namespace Ultraviolet.Presentation.Controls
 {
     public partial class TextBox
     {
-        public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(VersionedStringSource), typeof(TextBox));
-        public static readonly DependencyProperty MaxLengthProperty = DependencyProperty.Register("MaxLength", typeof(int), typeof(TextBox));
-        public static readonly DependencyProperty MinLinesProperty = DependencyProperty.Register("MinLines", typeof(int), typeof(TextBox));
-        public static readonly DependencyProperty MaxLinesProperty = DependencyProperty.Register("MaxLines", typeof(int), typeof(TextBox));
-        public static readonly DependencyProperty CharacterCasingProperty = DependencyProperty.Register("CharacterCasing", typeof(CharacterCasing), typeof(TextBox));
-        public static readonly DependencyProperty TextAlignmentProperty = DependencyProperty.Register("TextAlignment", typeof(TextAlignment), typeof(TextBox));
-        public static readonly DependencyProperty TextWrappingProperty = DependencyProperty.Register("TextWrapping", typeof(TextWrapping), typeof(TextBox));
-        public static readonly DependencyProperty KeyboardModeProperty = DependencyProperty.Register("KeyboardMode", typeof(KeyboardMode), typeof(TextBox));
+        public static readonly DependencyProperty TextProperty = new DependencyProperty("Text");
+        public static readonly DependencyProperty MaxLengthProperty = new DependencyProperty("MaxLength");
+        public static readonly DependencyProperty MinLinesProperty = new DependencyProperty("MinLines");
+        public static readonly DependencyProperty MaxLinesProperty = new DependencyProperty("MaxLines");
+        public static readonly DependencyProperty CharacterCasingProperty = new DependencyProperty("CharacterCasing");
+        public static readonly DependencyProperty TextAlignmentProperty = new DependencyProperty("TextAlignment");
+        public static readonly DependencyProperty TextWrappingProperty = new DependencyProperty("TextWrapping");
+        public static readonly DependencyProperty KeyboardModeProperty = new DependencyProperty("KeyboardMode");
 
         public int CaretIndex { get; set; }
 
-        public int MinLines { get; set; }
+        public int MaxLength
+        {
+            get => GetValue<int>(MaxLengthProperty);
+            set => SetValue(MaxLengthProperty, value);
+        }
 
-        public int MaxLines { get; set; }
+        public int MinLines
+        {
+            get => GetValue<int>(MinLinesProperty);
+            set => SetValue(MinLinesProperty, value);
+        }
 
-        public CharacterCasing CharacterCasing { get; set; }
+        public int MaxLines
+        {
+            get => GetValue<int>(MaxLinesProperty);
+            set => SetValue(MaxLinesProperty, value);
+        }
 
-        public TextAlignment TextAlignment { get; set; }
+        public CharacterCasing CharacterCasing
+        {
+            get => GetValue<CharacterCasing>(CharacterCasingProperty);
+            set => SetValue(CharacterCasingProperty, value);
+        }
 
-        public TextWrapping TextWrapping { get; set; }
+        public TextAlignment TextAlignment
+        {
+            get => GetValue<TextAlignment>(TextAlignmentProperty);
+            set => SetValue(TextAlignmentProperty, value);
+        }
 
-        public KeyboardMode KeyboardMode { get; set; }
+        public TextWrapping TextWrapping
+        {
+            get => GetValue<TextWrapping>(TextWrappingProperty);
+            set => SetValue(TextWrappingProperty, value);
+        }
+
+        public KeyboardMode KeyboardMode
+        {
+            get => GetValue<KeyboardMode>(KeyboardModeProperty);
+            set => SetValue(KeyboardModeProperty, value);
+        }
 
         public int TextLength => text.Length;
 
@@ -73,46 +103,6 @@ namespace Ultraviolet.Presentation.Controls
         public RectangleD GetRectFromCharacterIndex(int charIndex, bool trailingEdge) => default;
 
         public void ScrollToLine(int lineIndex)
-        {
-        }
-    }
-
-    public partial class PasswordBox : Primitives.TextBoxBase
-    {
-        public static readonly DependencyProperty MaxLengthProperty = DependencyProperty.Register("MaxLength", typeof(int), typeof(PasswordBox));
-        public static readonly DependencyProperty PasswordCharProperty = DependencyProperty.Register("PasswordChar", typeof(char), typeof(PasswordBox));
-        public static readonly DependencyProperty IsInactiveSelectionHighlightEnabledProperty = DependencyProperty.Register("IsInactiveSelectionHighlightEnabled", typeof(bool), typeof(PasswordBox));
-        public static readonly DependencyProperty IsSelectionActiveProperty = DependencyProperty.Register("IsSelectionActive", typeof(bool), typeof(PasswordBox));
-
-        public static readonly RoutedEvent PasswordChangedEvent = new RoutedEvent("PasswordChanged", typeof(RoutedEventHandler));
-
-        public PasswordBox(UltravioletContext uv, string name)
-            : base(uv, name)
-        {
-        }
-
-        public char PasswordChar { get; set; }
-
-        public System.Security.SecureString SecurePassword
-        {
-            get
-            {
-                var password = new System.Security.SecureString();
-                foreach (var character in text)
-                    password.AppendChar(character);
-                return password;
-            }
-        }
-
-        public string GetPassword() => text;
-
-        public void GetPassword(StringBuilder stringBuilder) => stringBuilder.Append(text);
-
-        public void SetPassword(string value) => text = value ?? string.Empty;
-
-        public void SetPassword(StringBuilder value) => text = value.ToString();
-
-        public void SetPassword(Ultraviolet.Core.Text.StringSegment value)
         {
         }
     }

@@ -3,8 +3,8 @@ namespace Ultraviolet.Presentation.Documents
 {
     public static class TextElement
     {
-        public static readonly DependencyProperty BackgroundProperty = DependencyProperty.Register("Background", typeof(Color), typeof(TextElement));
+        public static readonly DependencyProperty BackgroundProperty = new DependencyProperty("Background");
 
-        public static readonly DependencyProperty ForegroundProperty = DependencyProperty.Register("Foreground", typeof(Color), typeof(TextElement));
+        public static readonly DependencyProperty ForegroundProperty = new DependencyProperty("Foreground");
     }
 }

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using Ultraviolet;
 using Ultraviolet.Presentation.Animations;
-using Ultraviolet.Presentation.Components;
 using Ultraviolet.Presentation.Controls;
 using Ultraviolet.Presentation.Controls.Primitives;
 using Ultraviolet.Presentation.Documents;
@@ -439,7 +438,7 @@ public sealed class __Wrapper_ListBox_9bf2c69cbf594a0f8e8920912b9848b7 : Compile
     public Point2D RenderTransformOrigin
         { get { return value.RenderTransformOrigin; } set { this.value.RenderTransformOrigin = value; } }
 
-    public Effect Effect
+    public Ultraviolet.Presentation.Media.Effects.Effect Effect
         { get { return value.Effect; } set { this.value.Effect = value; } }
 
     public InputBindingCollection InputBindings

@@ -6,7 +6,6 @@ using Ultraviolet.Core.Text;
 using Ultraviolet.Presentation;
 using Ultraviolet.Presentation.Animations;
 using Ultraviolet.Presentation.Controls;
-using Ultraviolet.Presentation.Data;
 using Ultraviolet.Presentation.Documents;
 using Ultraviolet.Presentation.Input;
 using Ultraviolet.Presentation.Media;

@@ -2,7 +2,6 @@ using System;
 using Ultraviolet.Core;
 using Ultraviolet.Core.Text;
 using Ultraviolet.Graphics.Graphics2D;
-using Ultraviolet.Graphics.Graphics2D.Text;
 using Ultraviolet.Presentation.Controls;
 using Ultraviolet.Presentation.Controls.Primitives;
 using Ultraviolet.Presentation.Input;

@@ -15,10 +15,18 @@ namespace Ultraviolet.Presentation.Controls.Primitives
 
         public bool IsPressed { get; }
 
-        public bool IsCancel { get; set; }
+        public bool IsCancel
+        {
+            get => GetValue<bool>(Button.IsCancelProperty);
+            set => SetValue(Button.IsCancelProperty, value);
+        }
 
-        public bool IsDefault { get; set; }
+        public bool IsDefault
+        {
+            get => GetValue<bool>(Button.IsDefaultProperty);
+            set => SetValue(Button.IsDefaultProperty, value);
+        }
 
-        public bool IsDefaulted { get; }
+        public bool IsDefaulted => GetValue<bool>(Button.IsDefaultedProperty);
     }
 }

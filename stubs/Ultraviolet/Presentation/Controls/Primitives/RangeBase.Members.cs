@@ -3,26 +3,34 @@ namespace Ultraviolet.Presentation.Controls.Primitives
 {
     public partial class RangeBase
     {
-        public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value", typeof(double), typeof(RangeBase));
+        public static readonly DependencyProperty ValueProperty = new DependencyProperty("Value");
 
-        public static readonly DependencyProperty MinimumProperty = DependencyProperty.Register("Minimum", typeof(double), typeof(RangeBase));
+        public static readonly DependencyProperty MinimumProperty = new DependencyProperty("Minimum");
 
-        public static readonly DependencyProperty MaximumProperty = DependencyProperty.Register("Maximum", typeof(double), typeof(RangeBase));
+        public static readonly DependencyProperty MaximumProperty = new DependencyProperty("Maximum");
 
-        public static readonly DependencyProperty CanBeDecreasedProperty = DependencyProperty.Register("CanBeDecreased", typeof(bool), typeof(RangeBase));
+        public static readonly DependencyProperty CanBeDecreasedProperty = new DependencyProperty("CanBeDecreased");
 
-        public static readonly DependencyProperty CanBeIncreasedProperty = DependencyProperty.Register("CanBeIncreased", typeof(bool), typeof(RangeBase));
+        public static readonly DependencyProperty CanBeIncreasedProperty = new DependencyProperty("CanBeIncreased");
 
-        public double Minimum { get; set; }
+        public double Minimum
+        {
+            get => GetValue<double>(MinimumProperty);
+            set => SetValue(MinimumProperty, value);
+        }
 
-        public double Maximum { get; set; }
+        public double Maximum
+        {
+            get => GetValue<double>(MaximumProperty);
+            set => SetValue(MaximumProperty, value);
+        }
 
         public double SmallChange { get; set; }
 
         public double LargeChange { get; set; }
 
-        public bool CanBeDecreased => Value > Minimum;
+        public bool CanBeDecreased => GetValue<bool>(CanBeDecreasedProperty);
 
-        public bool CanBeIncreased => Value < Maximum;
+        public bool CanBeIncreased => GetValue<bool>(CanBeIncreasedProperty);
     }
 }

@@ -7,9 +7,9 @@ namespace Ultraviolet.Presentation.Controls.Primitives
 {
     public partial class ScrollBar : RangeBase
     {
-        public static readonly DependencyProperty OrientationProperty = DependencyProperty.Register("Orientation", typeof(Orientation), typeof(ScrollBar));
+        public static readonly DependencyProperty OrientationProperty = new DependencyProperty("Orientation");
 
-        public static readonly DependencyProperty ViewportSizeProperty = DependencyProperty.Register("ViewportSize", typeof(double), typeof(ScrollBar));
+        public static readonly DependencyProperty ViewportSizeProperty = new DependencyProperty("ViewportSize");
 
         public static readonly RoutedEvent ScrollEvent = new RoutedEvent("Scroll", typeof(RoutedEventHandler));
 
@@ -38,9 +38,17 @@ namespace Ultraviolet.Presentation.Controls.Primitives
         {
         }
 
-        public Orientation Orientation { get; set; }
+        public Orientation Orientation
+        {
+            get => GetValue<Orientation>(OrientationProperty);
+            set => SetValue(OrientationProperty, value);
+        }
 
-        public double ViewportSize { get; set; }
+        public double ViewportSize
+        {
+            get => GetValue<double>(ViewportSizeProperty);
+            set => SetValue(ViewportSizeProperty, value);
+        }
 
         public Track Track { get; }
     }

@@ -4,13 +4,21 @@ namespace Ultraviolet.Presentation.Controls.Primitives
 {
     public partial class TextBoxBase
     {
-        public static readonly DependencyProperty HorizontalScrollBarVisibilityProperty = DependencyProperty.Register("HorizontalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(TextBoxBase));
+        public static readonly DependencyProperty HorizontalScrollBarVisibilityProperty = new DependencyProperty("HorizontalScrollBarVisibility");
 
-        public static readonly DependencyProperty VerticalScrollBarVisibilityProperty = DependencyProperty.Register("VerticalScrollBarVisibility", typeof(ScrollBarVisibility), typeof(TextBoxBase));
+        public static readonly DependencyProperty VerticalScrollBarVisibilityProperty = new DependencyProperty("VerticalScrollBarVisibility");
 
-        public ScrollBarVisibility HorizontalScrollBarVisibility { get; set; }
+        public ScrollBarVisibility HorizontalScrollBarVisibility
+        {
+            get => GetValue<ScrollBarVisibility>(HorizontalScrollBarVisibilityProperty);
+            set => SetValue(HorizontalScrollBarVisibilityProperty, value);
+        }
 
-        public ScrollBarVisibility VerticalScrollBarVisibility { get; set; }
+        public ScrollBarVisibility VerticalScrollBarVisibility
+        {
+            get => GetValue<ScrollBarVisibility>(VerticalScrollBarVisibilityProperty);
+            set => SetValue(VerticalScrollBarVisibilityProperty, value);
+        }
 
         public bool AcceptsReturn { get; set; }
 
@@ -23,8 +31,6 @@ namespace Ultraviolet.Presentation.Controls.Primitives
         public bool IsInactiveSelectionHighlightEnabled { get; set; }
 
         public bool IsSelectionActive => IsFocused;
-
-        public int MaxLength { get; set; }
 
         public int SelectionStart { get; set; }
 

@@ -4,7 +4,7 @@ namespace Ultraviolet.Presentation.Controls.Primitives
 {
     public partial class Thumb : Control
     {
-        public static readonly DependencyProperty IsDraggingProperty = DependencyProperty.Register("IsDragging", typeof(bool), typeof(Thumb));
+        public static readonly DependencyProperty IsDraggingProperty = new DependencyProperty("IsDragging");
 
         public static readonly RoutedEvent DragStartedEvent = new RoutedEvent("DragStarted", typeof(RoutedEventHandler));
 
@@ -17,7 +17,7 @@ namespace Ultraviolet.Presentation.Controls.Primitives
         {
         }
 
-        public bool IsDragging { get; }
+        public bool IsDragging => GetValue<bool>(IsDraggingProperty);
 
         public void CancelDrag()
         {

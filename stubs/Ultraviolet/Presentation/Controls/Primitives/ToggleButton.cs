@@ -3,9 +3,9 @@ namespace Ultraviolet.Presentation.Controls.Primitives
 {
     public partial class ToggleButton : ButtonBase
     {
-        public static readonly DependencyProperty IsCheckedProperty = DependencyProperty.Register("IsChecked", typeof(bool?), typeof(ToggleButton));
+        public static readonly DependencyProperty IsCheckedProperty = new DependencyProperty("IsChecked");
 
-        public static readonly DependencyProperty IsThreeStateProperty = DependencyProperty.Register("IsThreeState", typeof(bool), typeof(ToggleButton));
+        public static readonly DependencyProperty IsThreeStateProperty = new DependencyProperty("IsThreeState");
 
         public static readonly RoutedEvent CheckedEvent = new RoutedEvent("Checked", typeof(RoutedEventHandler));
 
@@ -24,8 +24,16 @@ namespace Ultraviolet.Presentation.Controls.Primitives
         {
         }
 
-        public bool? IsChecked { get; set; } = false;
+        public bool? IsChecked
+        {
+            get => GetValue<bool?>(IsCheckedProperty);
+            set => SetValue(IsCheckedProperty, value);
+        }
 
-        public bool IsThreeState { get; set; }
+        public bool IsThreeState
+        {
+            get => GetValue<bool>(IsThreeStateProperty);
+            set => SetValue(IsThreeStateProperty, value);
+        }
     }
 }
