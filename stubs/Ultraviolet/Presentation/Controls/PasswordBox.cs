@@ -61,22 +61,14 @@ namespace Ultraviolet.Presentation.Controls
 
         public void SetPassword(StringBuilder value) => password = value.ToString();
 
-        public void SetPassword(StringSegment value)
-        {
-        }
+        public void SetPassword(StringSegment value) { }
 
         public void Clear() => password = string.Empty;
 
-        public void Paste()
-        {
-        }
+        public void Paste() { }
 
-        public void Select(int start, int length)
-        {
-        }
+        public void Select(int start, int length) { }
 
-        public void SelectAll()
-        {
-        }
+        public void SelectAll() { }
     }
 }

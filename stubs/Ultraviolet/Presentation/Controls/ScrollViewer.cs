@@ -119,36 +119,20 @@ namespace Ultraviolet.Presentation.Controls
 
         public void ScrollToRightEnd() => HorizontalOffset = ScrollableWidth;
 
-        public void LineUp()
-        {
-        }
+        public void LineUp() { }
 
-        public void LineDown()
-        {
-        }
+        public void LineDown() { }
 
-        public void LineLeft()
-        {
-        }
+        public void LineLeft() { }
 
-        public void LineRight()
-        {
-        }
+        public void LineRight() { }
 
-        public void PageUp()
-        {
-        }
+        public void PageUp() { }
 
-        public void PageDown()
-        {
-        }
+        public void PageDown() { }
 
-        public void PageLeft()
-        {
-        }
+        public void PageLeft() { }
 
-        public void PageRight()
-        {
-        }
+        public void PageRight() { }
     }
 }

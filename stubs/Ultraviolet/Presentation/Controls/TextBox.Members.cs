@@ -102,8 +102,6 @@ namespace Ultraviolet.Presentation.Controls
 
         public RectangleD GetRectFromCharacterIndex(int charIndex, bool trailingEdge) => default;
 
-        public void ScrollToLine(int lineIndex)
-        {
-        }
+        public void ScrollToLine(int lineIndex) { }
     }
 }

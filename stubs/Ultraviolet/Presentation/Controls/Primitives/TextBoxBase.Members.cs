@@ -52,21 +52,13 @@ namespace Ultraviolet.Presentation.Controls.Primitives
 
         public void SelectAll() => Select(0, text.Length);
 
-        public void SelectCurrentToken()
-        {
-        }
+        public void SelectCurrentToken() { }
 
-        public void Copy()
-        {
-        }
+        public void Copy() { }
 
-        public void Cut()
-        {
-        }
+        public void Cut() { }
 
-        public void Paste()
-        {
-        }
+        public void Paste() { }
 
         public void ScrollToHome() => VerticalOffset = 0;
 
@@ -74,36 +66,20 @@ namespace Ultraviolet.Presentation.Controls.Primitives
 
         public void ScrollToVerticalOffset(double offset) => VerticalOffset = offset;
 
-        public void LineUp()
-        {
-        }
+        public void LineUp() { }
 
-        public void LineDown()
-        {
-        }
+        public void LineDown() { }
 
-        public void LineLeft()
-        {
-        }
+        public void LineLeft() { }
 
-        public void LineRight()
-        {
-        }
+        public void LineRight() { }
 
-        public void PageUp()
-        {
-        }
+        public void PageUp() { }
 
-        public void PageDown()
-        {
-        }
+        public void PageDown() { }
 
-        public void PageLeft()
-        {
-        }
+        public void PageLeft() { }
 
-        public void PageRight()
-        {
-        }
+        public void PageRight() { }
     }
 }

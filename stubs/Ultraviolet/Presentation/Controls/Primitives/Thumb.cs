@@ -19,8 +19,6 @@ namespace Ultraviolet.Presentation.Controls.Primitives
 
         public bool IsDragging => GetValue<bool>(IsDraggingProperty);
 
-        public void CancelDrag()
-        {
-        }
+        public void CancelDrag() { }
     }
 }
