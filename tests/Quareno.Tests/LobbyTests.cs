@@ -3,13 +3,13 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.WebSockets;
 using System.Threading;
 using System.Threading.Tasks;
 using LobbyServer;
 using Microsoft.AspNetCore.Builder;
 using Phoenix;
 using Quareno.Networking;
+using Quareno.Screens.UI;
 using Quareno.Screens.UI.Panels;
 using Quareno.Screens.UI.Shared;
 using Ultraviolet;
@@ -183,12 +183,34 @@ namespace Quareno.Tests
             Assert.StartsWith("SERVER ERROR:", chatText.Text.ToString());
         }
 
-        [Fact]
-        public void LoginIsRefusedForANameAlreadyLoggedIn()
+        /// <summary>The client as the program starts it, its lobby server setting pointed at the test's server.</summary>
+        private sealed class LobbyGame : QuarenoGame
         {
-            Login("alice");
+            public string LobbyServer;
 
-            Assert.Throws<WebSocketException>(() => Login("alice"));
+            protected override void OnLoadingContent()
+            {
+                base.OnLoadingContent();
+                var mainMenu = (LanConnectionViewModel)Ultraviolet.GetScreens().Screens.Last().View.ViewModel;
+                mainMenu.Owner.UIScreenService.GetSettings().LobbyServer = LobbyServer;
+            }
+        }
+
+        [Fact]
+        public void MainMenuLogsInWithTheUsernameAndShowsWhyALoginFailed()
+        {
+            JoinChat(Login("alice"), "lobby:chat");
+            var output = new StringWriter();
+
+            new LobbyGame { LobbyServer = address }.Run(new StringReader(
+                "click Lobby\nshow\ntext Username alice\nclick Lobby\nshow\ntext Username bob\nkey Return\nwait 30\nshow\nclick back\nshow\n"), output);
+
+            var screens = output.ToString().Split("screen ");
+            Assert.Contains("ErrorText: Enter a username", screens[1]);
+            Assert.Contains("ErrorText: Lobby login failed: The server returned status code '403'", screens[2]);
+            Assert.StartsWith("LobbyMainScreen", screens[3]);
+            Assert.Contains("connectedChatUsers: 2 items\n    - alice\n    - bob", screens[3].Replace("\r", ""));
+            Assert.StartsWith("LanConnectionScreen", screens[4]);
         }
     }
 }

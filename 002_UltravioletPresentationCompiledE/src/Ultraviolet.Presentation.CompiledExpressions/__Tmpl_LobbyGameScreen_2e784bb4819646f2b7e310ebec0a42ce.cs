@@ -2,8 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using Ultraviolet.Presentation;
-using Ultraviolet.Presentation.Attributes;
-using Ultraviolet.Presentation.Data;
 using Ultraviolet.Presentation.Input;
 
 namespace Ultraviolet.Presentation.CompiledExpressions {

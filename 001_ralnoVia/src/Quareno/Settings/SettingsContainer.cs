@@ -39,6 +39,9 @@ namespace Quareno.Settings
         /// <summary>The STUN server (host:port) asked for this machine's public address before a peered match.</summary>
         public string StunServer { get; set; } = "stun.gamehost.example:3478";
 
+        /// <summary>The lobby server's Phoenix socket endpoint (its websocket is at "&lt;endpoint&gt;/websocket"); by default this machine.</summary>
+        public string LobbyServer { get; set; } = "ws://127.0.0.1:4000/socket";
+
         private static string SettingsFile =>
             Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify), "Quareno", "settings.json");
 

@@ -1,8 +1,11 @@
+using System.Net.WebSockets;
+using Serilog;
 using Ultraviolet.Core;
 using Ultraviolet.Input;
 using Ultraviolet.Presentation;
 using Ultraviolet.Presentation.Input;
 using Quareno.Content.Text.Global;
+using Quareno.Screens.UI.Lobby;
 using Quareno.Screens.UI.Settings;
 
 namespace Quareno.Screens.UI
@@ -64,10 +67,30 @@ namespace Quareno.Screens.UI
 
         public void ClickLobby(DependencyObject element, RoutedEventData data)
         {
+            if (string.IsNullOrWhiteSpace(Username))
+            {
+                ErrorText = "Enter a username to log in to the lobby.";
+                return;
+            }
+            try
+            {
+                owner.UIScreenService.login(owner.Ultraviolet, Username);
+            }
+            catch (WebSocketException e)
+            {
+                Log.Warning(e, "Lobby login failed");
+                ErrorText = "Lobby login failed: " + e.Message;
+                return;
+            }
+            owner.Screens.CloseThenOpen(owner, owner.UIScreenService.Get<LobbyMainScreen>());
         }
 
         public void LoginKeyPressed(DependencyObject dobj, KeyboardDevice device, Key key, ModifierKeys modifiers, RoutedEventData data)
         {
+            if (key == Key.Return || key == Key.Return2)
+            {
+                ClickLobby(dobj, data);
+            }
         }
 
         public void ClickOptions(DependencyObject element, RoutedEventData data)

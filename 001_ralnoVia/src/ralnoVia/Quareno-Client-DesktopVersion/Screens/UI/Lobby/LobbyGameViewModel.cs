@@ -18,10 +18,8 @@ using System.Net.Sockets;
 using Quareno.Screens.UI;
 
 
-using Ultraviolet.Network;
 using Ultraviolet.Content;
 using Ultraviolet.Core.Text;
-using Quareno.Net.Messages;
 using LiteNetLib;
 using LiteNetLib.Utils;
 using Newtonsoft.Json.Linq;
