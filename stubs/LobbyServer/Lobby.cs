@@ -50,7 +50,8 @@ namespace LobbyServer
             }
         }
 
-        public async Task Serve(Connection connection, WebSocket webSocket)
+        /// <summary>Handles the connection's messages until it closes or the server stops (which drops it).</summary>
+        public async Task Serve(Connection connection, WebSocket webSocket, CancellationToken stopping)
         {
             Console.WriteLine($"{connection.UserName} connected");
             var sending = connection.SendAll(webSocket);
@@ -60,7 +61,7 @@ namespace LobbyServer
             {
                 while (true)
                 {
-                    var result = await webSocket.ReceiveAsync(new ArraySegment<byte>(buffer), CancellationToken.None);
+                    var result = await webSocket.ReceiveAsync(new ArraySegment<byte>(buffer), stopping);
                     if (result.MessageType == WebSocketMessageType.Close)
                         break;
                     text.Write(buffer, 0, result.Count);
@@ -70,7 +71,7 @@ namespace LobbyServer
                     text.SetLength(0);
                 }
             }
-            catch (WebSocketException)
+            catch (Exception e) when (e is WebSocketException || e is OperationCanceledException)
             {
             }
             lock (sync)

@@ -33,7 +33,7 @@ namespace LobbyServer
                     context.Response.StatusCode = (int)HttpStatusCode.Forbidden;
                     return;
                 }
-                await lobby.Serve(connection, await context.WebSockets.AcceptWebSocketAsync());
+                await lobby.Serve(connection, await context.WebSockets.AcceptWebSocketAsync(), app.Lifetime.ApplicationStopping);
             });
             return app;
         }
