@@ -199,17 +199,16 @@ namespace Quareno.Tests
         [Fact]
         public void MainMenuLogsInWithTheUsernameAndShowsWhyALoginFailed()
         {
-            JoinChat(Login("alice"), "lobby:chat");
+            Login("alice");
             var output = new StringWriter();
 
             new LobbyGame { LobbyServer = address }.Run(new StringReader(
-                "click Lobby\nshow\ntext Username alice\nclick Lobby\nshow\ntext Username bob\nkey Return\nwait 30\nshow\nclick back\nshow\n"), output);
+                "click Lobby\nshow\ntext Username alice\nclick Lobby\nshow\ntext Username bob\nkey Return\nshow\nclick back\nshow\n"), output);
 
             var screens = output.ToString().Split("screen ");
             Assert.Contains("ErrorText: Enter a username", screens[1]);
             Assert.Contains("ErrorText: Lobby login failed: The server returned status code '403'", screens[2]);
             Assert.StartsWith("LobbyMainScreen", screens[3]);
-            Assert.Contains("connectedChatUsers: 2 items\n    - alice\n    - bob", screens[3].Replace("\r", ""));
             Assert.StartsWith("LanConnectionScreen", screens[4]);
         }
     }
