@@ -16,8 +16,6 @@ namespace Ultraviolet.Input
 
         public bool IsKeyDown(Key key) => keysDown.Contains(key);
 
-        public bool IsKeyUp(Key key) => !keysDown.Contains(key);
-
         internal void Press(IUltravioletWindow window, Key key)
         {
             var repeat = !keysDown.Add(key);
