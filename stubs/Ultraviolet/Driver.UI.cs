@@ -1,4 +1,4 @@
-// Part of the Ultraviolet stand-in's stdin driver: the UI commands (click, text, key, down, up) and the
+// Part of the Ultraviolet stand-in's stdin driver: the UI commands (click, text, value, key, down, up) and the
 // screens part of show.
 using System;
 using System.Collections.Generic;
@@ -58,6 +58,23 @@ namespace Ultraviolet
             textBox.Focus();
             textBox.SetText(parts.Length > 1 ? parts[1] : string.Empty);
             foreach (var binding in textBox.Bindings)
+                binding.Update();
+        }
+
+        /// <summary>Sets the value of the range control NAME, as dragging it does.</summary>
+        private void Value(string argument)
+        {
+            var parts = argument.Split(' ', 2);
+            if (parts.Length < 2 || !double.TryParse(parts[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var value))
+            {
+                output.WriteLine($"driver: no number in 'value {argument}'");
+                return;
+            }
+            var range = FindElement<RangeBase>(parts[0], "range control");
+            if (range == null)
+                return;
+            range.Value = value;
+            foreach (var binding in range.Bindings)
                 binding.Update();
         }
 

@@ -66,6 +66,9 @@ namespace Ultraviolet
                 case "text":
                     Text(arg);
                     break;
+                case "value":
+                    Value(arg);
+                    break;
                 case "key":
                     if (GamePadCommand(arg, true, true))
                         break;
@@ -102,6 +105,8 @@ namespace Ultraviolet
             ShowScreens();
             foreach (var (asset, position) in Graphics.Graphics2D.SpriteBatch.LastFrame)
                 output.WriteLine($"  sprite {asset} at {position}");
+            foreach (var player in Audio.SoundEffectPlayer.Playing)
+                output.WriteLine($"  sound {player.Asset} volume {player.Volume.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture)}");
         }
     }
 }

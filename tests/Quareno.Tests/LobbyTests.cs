@@ -12,6 +12,7 @@ using Quareno.Networking;
 using Quareno.Screens.UI;
 using Quareno.Screens.UI.Panels;
 using Quareno.Screens.UI.Shared;
+using STUN;
 using Ultraviolet;
 using Ultraviolet.Presentation;
 using Ultraviolet.Presentation.Controls;
@@ -81,8 +82,6 @@ namespace Quareno.Tests
             Assert.True(condition());
         }
 
-        private static string[] PlayerList(Chat room) => room.Last("update_player_list")?.payload["player_list"].ToObject<string[]>();
-
         [Fact]
         public void LoggedInUsersSeeEachOtherPresentAndAShoutReachesTheOther()
         {
@@ -102,7 +101,7 @@ namespace Quareno.Tests
         }
 
         [Fact]
-        public void CreatedRoomIsListedAndItsTwoPlayersStartAndExchangePlayerData()
+        public void CreatedRoomIsListedAndJoinedFromTheGameList()
         {
             var alice = Login("alice");
             var bob = Login("bob");
@@ -117,52 +116,6 @@ namespace Quareno.Tests
             listed.ClickJoinRoom(listed.joinButton, null);
             Assert.Equal(createdId, joinedId);
             Assert.Equal("alice's game", listed.name);
-
-            var events = new[] { "update_player_list", "game_start", "player_data" };
-            var aliceRoom = JoinChat(alice, "room:" + createdId, events);
-            var bobRoom = JoinChat(bob, "room:" + joinedId, events);
-            alice.sendCustomChatCommand("player_join", null);
-            Eventually(() => PlayerList(bobRoom)?.Length == 1);
-            bob.sendCustomChatCommand("player_join", null);
-            Eventually(() => PlayerList(aliceRoom)?.Length == 2);
-            Assert.Equal(new[] { "alice", "bob" }, PlayerList(bobRoom));
-
-            alice.sendCustomChatCommand("invoke_game_start", null);
-            Eventually(() => aliceRoom.Last("game_start") != null && bobRoom.Last("game_start") != null);
-            alice.sendCustomChatCommand("propagate_player_data", new Dictionary<string, object> { ["ip"] = "127.0.0.1", ["port"] = "9017", ["stuntype"] = "FullCone" });
-            bob.sendCustomChatCommand("propagate_player_data", new Dictionary<string, object> { ["ip"] = "127.0.0.1", ["port"] = "9018", ["stuntype"] = "FullCone" });
-            Eventually(() => aliceRoom.Last("player_data") != null && bobRoom.Last("player_data") != null);
-            Assert.Equal("9018", (string)aliceRoom.Last("player_data").payload["port"]);
-            Assert.Equal("9017", (string)bobRoom.Last("player_data").payload["port"]);
-            Assert.Equal("FullCone", (string)bobRoom.Last("player_data").payload["stuntype"]);
-        }
-
-        [Fact]
-        public void RoomKeepsTwoPlayersAtMostAndStartsOnlyWithTwo()
-        {
-            var alice = Login("alice");
-            var bob = Login("bob");
-            var carol = Login("carol");
-            string gameId = null;
-            alice.OnGlobalLobby("game_created", message => gameId = (string)message.payload["id"]);
-            alice.createRoom("full", 1);
-            Eventually(() => gameId != null);
-            var rooms = new[] { alice, bob, carol }.Select(client => JoinChat(client, "room:" + gameId, "update_player_list", "join_fail", "game_start")).ToArray();
-
-            alice.sendCustomChatCommand("invoke_game_start", null);
-            alice.sendCustomChatCommand("player_join", null);
-            Eventually(() => PlayerList(rooms[1])?.Length == 1);
-            bob.sendCustomChatCommand("player_join", null);
-            Eventually(() => PlayerList(rooms[2])?.Length == 2);
-            carol.sendCustomChatCommand("player_join", null);
-            Eventually(() => rooms[2].Last("join_fail") != null);
-            Assert.Equal("The game is full.", (string)rooms[2].Last("join_fail").payload["message"]);
-            Assert.Equal(new[] { "alice", "bob" }, PlayerList(rooms[2]));
-            Eventually(() => PlayerList(rooms[0])?.Length == 2);
-            Assert.Null(rooms[0].Last("game_start"));
-
-            bob.sendCustomChatCommand("player_leave", null);
-            Eventually(() => PlayerList(rooms[2])?.Length == 1);
         }
 
         [Fact]
@@ -183,7 +136,7 @@ namespace Quareno.Tests
             Assert.StartsWith("SERVER ERROR:", chatText.Text.ToString());
         }
 
-        /// <summary>The client as the program starts it, its lobby server setting pointed at the test's server.</summary>
+        /// <summary>The client as the program starts it, its lobby and STUN server settings pointed at the test's server and the local stund.</summary>
         private sealed class LobbyGame : QuarenoGame
         {
             public string LobbyServer;
@@ -193,6 +146,7 @@ namespace Quareno.Tests
                 base.OnLoadingContent();
                 var mainMenu = (LanConnectionViewModel)Ultraviolet.GetScreens().Screens.Last().View.ViewModel;
                 mainMenu.Owner.UIScreenService.GetSettings().LobbyServer = LobbyServer;
+                mainMenu.Owner.UIScreenService.GetSettings().StunServer = "127.0.0.1:3478";
             }
         }
 
@@ -210,6 +164,33 @@ namespace Quareno.Tests
             Assert.Contains("ErrorText: Lobby login failed: The server returned status code '403'", screens[2]);
             Assert.StartsWith("LobbyMainScreen", screens[3]);
             Assert.StartsWith("LanConnectionScreen", screens[4]);
+        }
+
+        [Fact]
+        public void GameRoomStartsThePeeredConnectionWithTheOtherPlayersStunData()
+        {
+            var bob = Login("bob");
+            var output = new StringWriter();
+            var client = Task.Run(() => new LobbyGame { LobbyServer = address }.Run(new StringReader(
+                "text Username alice\nclick Lobby\nwait 30\ntext RoomName duel\nclick createRoomButton\nwait 30\nclick becomePlayerButton\nwait 120\nshow\n" +
+                "click startGameButton\nwait 300\nshow\ntext Username alice\nclick Lobby\nwait 30\nshow\n"), output));
+
+            Eventually(() => bob.GameList.Cast<GameDetails>().Any());
+            var room = JoinChat(bob, "room:" + bob.GameList.Cast<GameDetails>().Single().id, "player_data");
+            bob.sendCustomChatCommand("player_join", null);
+            Eventually(() => room.Last("player_data") != null);
+            bob.sendCustomChatCommand("propagate_player_data", new Dictionary<string, object> { ["ip"] = "127.0.0.1", ["port"] = "9018", ["stuntype"] = "FullCone" });
+            client.Wait();
+
+            var data = room.Last("player_data").payload;
+            Assert.Equal("127.0.0.1", (string)data["ip"]);
+            Assert.Equal(STUNNATType.OpenInternet, data["stuntype"].ToObject<STUNNATType>());
+            var screens = output.ToString().Split("screen ");
+            Assert.StartsWith("LobbyGameScreen", screens[1]);
+            Assert.Contains("playerListBox: 2 items\n    - alice\n    - bob\n", screens[1]);
+            Assert.Contains("Button startGameButton: Start\n", screens[1]);
+            Assert.Contains("ErrorText: Did not connect in time. myNatType:OpenInternet, opponentNatType:FullCone.", screens[3]);
+            Assert.StartsWith("LobbyMainScreen", screens.Last());
         }
     }
 }

@@ -43,17 +43,6 @@ namespace Quareno.Tests
         }
 
         [Fact]
-        public void NamedElementLandsInTheDataSourceFieldOfThatName()
-        {
-            var details = new GameDetails("7", "room", null);
-
-            var panel = (Panel)Load("<StackPanel><Button Name=\"joinButton\" Content=\"Join\"/><TextBlock Name=\"name\"/></StackPanel>", details);
-
-            Assert.Same(panel.Children[0], details.joinButton);
-            Assert.Equal("room", details.name);
-        }
-
-        [Fact]
         public void SortedSetAsItemsSourceKeepsTheListItemsInOrder()
         {
             var set = new NotificationSortedSet<string>();

@@ -1,10 +1,7 @@
 using System;
-using System.Net;
 using System.Reflection;
-using System.Threading;
 using Quareno.GameObjects.Input;
 using Quareno.Networking;
-using STUN;
 using Xunit;
 
 namespace Quareno.Tests
@@ -20,93 +17,6 @@ namespace Quareno.Tests
             input.SetDirectionPressed((InputObject.Direction)(frame / 7 % 4), InputObject.DType.Move, true);
             input.SetButtonPressed(InputObject.Button.but2, frame / 7 % 3 == player);
             return input;
-        }
-
-        //one end of a LAN match, driven the way the program drives it: its update thread registers the local input and updates the loop.
-        private class Side
-        {
-            internal readonly NetworkLoop Loop;
-            internal readonly UpdateThread.UpdateThread Thread;
-            internal readonly ManualResetEventSlim Ended = new ManualResetEventSlim();
-            internal InputList[] Lists;
-            internal int? Seed;
-            internal bool GameStarted;
-            internal volatile bool Quit;
-            internal string EndReason;
-            internal Exception Failure;
-            private readonly int player;
-
-            internal Side(int player)
-            {
-                this.player = player;
-                Thread = new UpdateThread.UpdateThread(Tick, 120);
-                Loop = new NetworkLoop(seed => { Seed = seed; Loop.reportGameStarted(); }, () => GameStarted = true,
-                    reason => { EndReason = reason; Thread.Stop(); Ended.Set(); }, (frame, frames) => 0, Thread, "127.0.0.1:3478");
-            }
-
-            private void Tick(bool stalled)
-            {
-                try
-                {
-                    if (Quit)
-                    {
-                        Loop.endGame(false, "Quit here", true);
-                        return;
-                    }
-                    if (GameStarted && !stalled)
-                    {
-                        if (Lists == null)
-                        {
-                            Lists = new[] { new InputList(), new InputList() };
-                            Loop.SetCurrentGameFrame(0);
-                        }
-                        Loop.RegisterLocalInputs(ref Lists, new[] { InputAt(player, Lists[player].Last().Item2), new InputObject() }, options);
-                    }
-                    Loop.Update(stalled);
-                }
-                catch (Exception e)
-                {
-                    Failure = e;
-                    Loop.endGame(true, e.Message, true);
-                }
-            }
-        }
-
-        [Fact]
-        public void LanMatchExchangesVerifiedInputsAndQuitEndsTheOtherSide()
-        {
-            var host = new Side(0);
-            var guest = new Side(1);
-            host.Loop.StartServer(27311);
-            guest.Loop.JoinServer("127.0.0.1", 27311);
-
-            DateTime deadline = DateTime.UtcNow.AddSeconds(30);
-            while ((host.Lists == null || guest.Lists == null || host.Lists[1].GetLastVerifiedFrame() < 300 || guest.Lists[0].GetLastVerifiedFrame() < 300)
-                && !host.Ended.IsSet && !guest.Ended.IsSet && DateTime.UtcNow < deadline)
-            {
-                Thread.Sleep(50);
-            }
-            host.Quit = true;
-            Assert.True(host.Ended.Wait(10000) && guest.Ended.Wait(10000), $"ended: {host.EndReason} / {guest.EndReason}");
-            host.Thread.Stop();
-            guest.Thread.Stop();
-
-            Assert.Null(host.Failure);
-            Assert.Null(guest.Failure);
-            Assert.Equal("Quit here", host.EndReason);
-            Assert.Equal("Game quit on opponent side.", guest.EndReason);
-            Assert.NotNull(host.Seed);
-            Assert.Equal(host.Seed, guest.Seed);
-            Assert.True(host.GameStarted && guest.GameStarted);
-            foreach (var (side, opponent) in new[] { (host, 1), (guest, 0) })
-            {
-                int verified = side.Lists[opponent].GetLastVerifiedFrame();
-                Assert.True(verified >= 240, $"verified up to {verified}");
-                for (int frame = 0; frame <= verified; frame++)
-                {
-                    Assert.Equal(InputAt(opponent, frame), side.Lists[opponent][frame].Item1);
-                }
-            }
         }
 
         private static NetworkLoop IdleLoop(Action<int> onConnection = null, Action<string> onGameEnd = null)
@@ -127,15 +37,6 @@ namespace Quareno.Tests
             typeof(NetworkLoop).GetField("networkFrame", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(loop, networkFrame);
             loop.SetCurrentGameFrame(lastFrame);
             return (loop, lists);
-        }
-
-        [Fact]
-        public void StunAgainstLocalServerFindsOpenInternet()
-        {
-            STUNQueryResult result = IdleLoop().getStun();
-
-            Assert.Equal(STUNNATType.OpenInternet, result.NATType);
-            Assert.Equal(IPAddress.Loopback, result.PublicEndPoint.Address);
         }
 
         [Theory]

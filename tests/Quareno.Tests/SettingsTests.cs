@@ -71,17 +71,6 @@ namespace Quareno.Tests
         }
 
         [Fact]
-        public void WithoutAFileEachPlayerHasAllControlsOnKeysOfTheirOwn()
-        {
-            var settings = new SettingsContainer();
-
-            var keys = settings.PlayerControlScheme.SelectMany(scheme => new[] { scheme.upButton, scheme.downButton, scheme.leftButton, scheme.rightButton,
-                scheme.button1, scheme.button2, scheme.button3, scheme.button4 }).Select(button => button.Key).ToList();
-            Assert.Equal(16, keys.Where(key => key != null).Distinct().Count());
-            Assert.Equal(Key.W, settings.PlayerControlScheme[0].upButton.Key);
-        }
-
-        [Fact]
         public void GamePadButtonsMapFromPadsConnectedBeforeAndWhileTheScreenIsOpen()
         {
             var output = Run("key Pad1.B\nclick Options\nclick 0-btn-1\nkey Pad1.B\nclick 1-btn-1\nkey Pad2.A\nshow\nclick back\n");

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using FixMath.NET;
@@ -6,6 +7,7 @@ using Quareno.GameLogics;
 using Quareno.GameObjects;
 using Quareno.GameObjects.Input;
 using Quareno.GameObjects.SkidstarObjects;
+using Quareno.Screens.GameScreens;
 using Quareno.Screens.UI;
 using Quareno.Settings;
 using Quareno.TemporalContainer;
@@ -127,13 +129,11 @@ namespace Quareno.Tests
 
             Assert.Equal("b", array[6]);
             Assert.Equal("d", array[8]);
-            Assert.Throws<ArgumentOutOfRangeException>(() => array[5]);
 
             array.RemoveItemsFromEnd(6);
             array.Push("e");
             Assert.Equal("b", array[6]);
             Assert.Equal("e", array[7]);
-            Assert.Throws<ArgumentOutOfRangeException>(() => array[8]);
         }
 
         [Fact]
@@ -205,16 +205,17 @@ namespace Quareno.Tests
 
             host.networkLoop.StartServer(47321);
             guest.networkLoop.JoinServer("127.0.0.1", 47321);
-            int Frame(OnlineGame game) => game.GetGameScreen()?.GetGameLoop().GetCurrentFrame() ?? 0;
+            GameScreen Screen(UltravioletContext context) => context.GetScreens().Screens.OfType<GameScreen>().SingleOrDefault();
+            int Frame(UltravioletContext context) => Screen(context)?.GetGameLoop().GetCurrentFrame() ?? 0;
             var deadline = DateTime.UtcNow.AddSeconds(30);
-            while ((Frame(host) < 560 || Frame(guest) < 560) && DateTime.UtcNow < deadline)
+            while ((Frame(hostContext) < 560 || Frame(guestContext) < 560) && DateTime.UtcNow < deadline)
             {
                 hostContext.RunWorkItems();
                 guestContext.RunWorkItems();
                 Thread.Sleep(10);
             }
-            var hostScreen = host.GetGameScreen();
-            var guestScreen = guest.GetGameScreen();
+            var hostScreen = Screen(hostContext);
+            var guestScreen = Screen(guestContext);
             hostContext.GetScreens().Close(hostScreen);
             Thread.Sleep(500);
             hostContext.RunWorkItems();

@@ -38,12 +38,6 @@ namespace Quareno
             NewMatch();
         }
 
-        /// <summary>The match being played, null until the players are connected.</summary>
-        internal GameScreen GetGameScreen()
-        {
-            return gameScreen;
-        }
-
         //a network loop (and its update thread) is good for one match.
         private void NewMatch()
         {
@@ -124,6 +118,7 @@ namespace Quareno
                     screen.DisposeContained();
                 }
                 NewMatch();
+                uiScreenService.logout();
                 var mainMenu = uiScreenService.Get<LanConnectionScreen>();
                 if (!screens.Screens.Contains(mainMenu))
                 {

@@ -1,8 +1,11 @@
 // Stand-in for Ultraviolet's sound effects: plays nothing. A sound effect takes its duration from its WAV
 // header; a player's position advances with the clock while it plays, so IsPlaying, Position and Duration behave.
+// The players that play are listed for the driver's show.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text;
 
 namespace Ultraviolet.Audio
@@ -12,6 +15,7 @@ namespace Ultraviolet.Audio
         /// <summary>Reads the duration of the WAV file at the path: its data size over its byte rate.</summary>
         public SoundEffect(string path)
         {
+            Asset = Path.GetRelativePath(AppContext.BaseDirectory, path).Replace('\\', '/');
             using var reader = new BinaryReader(File.OpenRead(path));
             if (Encoding.ASCII.GetString(reader.ReadBytes(4)) != "RIFF" || Encoding.ASCII.GetString(reader.ReadBytes(8), 4, 4) != "WAVE")
                 throw new InvalidDataException($"'{path}' is not a WAV file");
@@ -37,18 +41,40 @@ namespace Ultraviolet.Audio
             throw new InvalidDataException($"'{path}' has no format or data chunk");
         }
 
+        /// <summary>The content file the sound was loaded from.</summary>
+        public string Asset { get; }
+
         public TimeSpan Duration { get; }
     }
 
     public class SoundEffectPlayer : IDisposable
     {
+        private static readonly List<SoundEffectPlayer> players = new();
         private readonly Stopwatch clock = new Stopwatch();
         private SoundEffect effect;
         private TimeSpan start;
 
         private SoundEffectPlayer() { }
 
-        public static SoundEffectPlayer Create() => new SoundEffectPlayer();
+        public static SoundEffectPlayer Create()
+        {
+            var player = new SoundEffectPlayer();
+            lock (players)
+                players.Add(player);
+            return player;
+        }
+
+        /// <summary>The players playing now, for show.</summary>
+        internal static List<SoundEffectPlayer> Playing
+        {
+            get
+            {
+                lock (players)
+                    return players.Where(player => player.IsPlaying).ToList();
+            }
+        }
+
+        internal string Asset => effect?.Asset;
 
         public float Volume { get; set; }
         public float Pitch { get; set; }
@@ -89,6 +115,11 @@ namespace Ultraviolet.Audio
 
         public void Stop() => clock.Reset();
 
-        public void Dispose() => Stop();
+        public void Dispose()
+        {
+            Stop();
+            lock (players)
+                players.Remove(this);
+        }
     }
 }

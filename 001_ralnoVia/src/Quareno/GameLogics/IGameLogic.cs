@@ -13,7 +13,9 @@ namespace Quareno.GameLogics
     {
         InputObject.EncodeDecodeOptions GetInputEncodeDecodeOptions();
 
-        /// <summary>One object a player, in player order.</summary>
+        /// <summary>
+        /// One object a player, in player order.
+        /// </summary>
         IGameObject[] GetInitialPlayerState(int players, OnlineGameLoop loop);
 
         IManagerGameObject GetInitialGameManager(int players, int rounds);
@@ -24,10 +26,14 @@ namespace Quareno.GameLogics
 
         int NativeYResolution();
 
-        /// <summary>Whether the game draws at the window's resolution rather than scaled from its native one.</summary>
+        /// <summary>
+        /// Whether the game draws at the window's resolution rather than scaled from its native one.
+        /// </summary>
         bool CanDrawToScale();
 
-        /// <summary>The colours of each player's palette, one row a player.</summary>
+        /// <summary>
+        /// The colours of each player's palette, one row a player.
+        /// </summary>
         Texture2D Palette();
 
         void LoadContent(ContentManager contentManager);

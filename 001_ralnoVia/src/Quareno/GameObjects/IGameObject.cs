@@ -12,7 +12,9 @@ namespace Quareno.GameObjects
     {
         void Update(OnlineGameLoop caller);
 
-        /// <summary>The classes of the objects this one checks collisions with.</summary>
+        /// <summary>
+        /// The classes of the objects this one checks collisions with.
+        /// </summary>
         HashSet<Type> GetCollidableClasses();
 
         (bool WasCollisionDetermined, ICollisionDetails DetailsIfCollisionDeterminedWithDetailsInstance) CheckCollision(IGameObject otherObject);
@@ -21,14 +23,18 @@ namespace Quareno.GameObjects
 
         void ExecuteCollisionCommands(OnlineGameLoop caller);
 
-        /// <summary>The frame the object was deleted on, -1 while it is in the game.</summary>
+        /// <summary>
+        /// The frame the object was deleted on, -1 while it is in the game.
+        /// </summary>
         int DeletedFrame();
 
         void PlaySounds(NetSoundManager soundManager, int currentFrame);
 
         void Draw(PaletteEffectSpriteBatch context, float percentToNextFrame, IGameObject nextFrame);
 
-        /// <summary>A number from the object's state, compared between the two players.</summary>
+        /// <summary>
+        /// A number from the object's state, compared between the two players.
+        /// </summary>
         ulong CalculateDesynchronizationCheckValue();
     }
 }

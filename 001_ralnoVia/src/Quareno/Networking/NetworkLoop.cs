@@ -430,7 +430,6 @@ namespace Quareno.Networking
             if (stalled && connected && gameStartedHere && gameStartedOnRemote && inputLists != null)
             {
                 connection.PollEvents();
-                if (inputLists == null) return; //the game ended on an event just polled.
                 writer.Put(WriteNormalPacket(ref inputLists[myPlayerNumber], inputOptions, stalled));
                 connection.SendToAll(writer, DeliveryMethod.Unreliable);
                 writer.Reset();

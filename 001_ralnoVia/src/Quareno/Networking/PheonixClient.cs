@@ -34,10 +34,14 @@ namespace Quareno.Networking
 
         public NotificationSortedSet<GameDetails> GameList { get; } = new NotificationSortedSet<GameDetails>();
 
-        /// <summary>Called with a game's id when the player joins it from the game list.</summary>
+        /// <summary>
+        /// Called with a game's id when the player joins it from the game list.
+        /// </summary>
         public Action<string> OnJoinGame;
 
-        /// <summary>Connects and joins the global lobby; throws when the server can't be reached or refuses the user.</summary>
+        /// <summary>
+        /// Connects and joins the global lobby; throws when the server can't be reached or refuses the user.
+        /// </summary>
         public void Connect()
         {
             socket.Connect();
@@ -102,7 +106,9 @@ namespace Quareno.Networking
             chatChannel.Push(eventName, payload == null ? new JObject() : JObject.FromObject(payload));
         }
 
-        /// <summary>Brings GameList in step with the server's list of games, on the update loop (the list is an items source).</summary>
+        /// <summary>
+        /// Brings GameList in step with the server's list of games, on the update loop (the list is an items source).
+        /// </summary>
         private void updateGameList(Message message)
         {
             var games = message.payload["games"].ToDictionary(game => (string)game["id"], game => (string)game["name"]);

@@ -26,20 +26,28 @@ namespace Quareno.Settings
                 JsonConvert.PopulateObject(File.ReadAllText(SettingsFile), this, FileFormat);
         }
 
-        /// <summary>The sound volume, 0 to 100.</summary>
+        /// <summary>
+        /// The sound volume, 0 to 100.
+        /// </summary>
         public double Volume { get; set; } = 100;
 
-        /// <summary>The controls of player 1 and player 2.</summary>
+        /// <summary>
+        /// The controls of player 1 and player 2.
+        /// </summary>
         public ControlScheme[] PlayerControlScheme { get; set; } =
         {
             new ControlScheme(Key.W, Key.S, Key.A, Key.D, Key.F, Key.G, Key.H, Key.J),
             new ControlScheme(Key.Up, Key.Down, Key.Left, Key.Right, Key.K, Key.L, Key.O, Key.P),
         };
 
-        /// <summary>The STUN server (host:port) asked for this machine's public address before a peered match.</summary>
+        /// <summary>
+        /// The STUN server (host:port) asked for this machine's public address before a peered match.
+        /// </summary>
         public string StunServer { get; set; } = "stun.gamehost.example:3478";
 
-        /// <summary>The lobby server's Phoenix socket endpoint (its websocket is at "&lt;endpoint&gt;/websocket"); by default this machine.</summary>
+        /// <summary>
+        /// The lobby server's Phoenix socket endpoint (its websocket is at "&lt;endpoint&gt;/websocket"); by default this machine.
+        /// </summary>
         public string LobbyServer { get; set; } = "ws://127.0.0.1:4000/socket";
 
         private static string SettingsFile =>

@@ -28,14 +28,13 @@ namespace Quareno.TemporalContainer
         {
             get
             {
-                int index = frame - startingFrame;
-                if (index < dropped || index >= count)
-                    throw new ArgumentOutOfRangeException(nameof(frame), $"frame {frame} is not kept (frames {startingFrame + dropped} to {startingFrame + count - 1})");
-                return items[index % items.Length];
+                return items[(frame - startingFrame) % items.Length];
             }
         }
 
-        /// <summary>Adds the state of the frame after the newest one.</summary>
+        /// <summary>
+        /// Adds the state of the frame after the newest one.
+        /// </summary>
         internal void Push(T item)
         {
             items[count % items.Length] = item;
@@ -44,7 +43,9 @@ namespace Quareno.TemporalContainer
             extrapolatedFrame = null;
         }
 
-        /// <summary>Removes the states of the frames after <paramref name="frame"/>.</summary>
+        /// <summary>
+        /// Removes the states of the frames after <paramref name="frame"/>.
+        /// </summary>
         internal void RemoveItemsFromEnd(int frame)
         {
             count = Math.Clamp(frame - startingFrame + 1, 0, count);
@@ -57,13 +58,17 @@ namespace Quareno.TemporalContainer
             return startingFrame;
         }
 
-        /// <summary>The state the object was added with, to start over from its starting frame.</summary>
+        /// <summary>
+        /// The state the object was added with, to start over from its starting frame.
+        /// </summary>
         internal T GetFirstElementCache()
         {
             return firstElementCache;
         }
 
-        /// <summary>The state predicted for the frame after the newest, until a frame is pushed or removed.</summary>
+        /// <summary>
+        /// The state predicted for the frame after the newest, until a frame is pushed or removed.
+        /// </summary>
         internal T GetExtrapolatedFrame()
         {
             return extrapolatedFrame;

@@ -52,7 +52,9 @@ namespace Quareno.GameObjects.SkidstarObjects
             this.spawnRotation = this.rotation = rotation;
         }
 
-        /// <summary>True on the frame after the ship was destroyed, when the game manager counts it.</summary>
+        /// <summary>
+        /// True on the frame after the ship was destroyed, when the game manager counts it.
+        /// </summary>
         internal bool isDead()
         {
             return died;
@@ -63,7 +65,9 @@ namespace Quareno.GameObjects.SkidstarObjects
             respawn = true;
         }
 
-        /// <summary>The charge level a shot fired now would have, 0 when not charging.</summary>
+        /// <summary>
+        /// The charge level a shot fired now would have, 0 when not charging.
+        /// </summary>
         internal int ChargeLevel()
         {
             return chargeFrames == 0 ? 0 : Math.Min(1 + chargeFrames / framesPerChargeLevel, maxChargeLevel);

@@ -16,7 +16,9 @@ namespace Quareno.Screens.UI
             return pheonixClient;
         }
 
-        /// <summary>Logs in to the lobby server of the settings; throws a WebSocketException when the server can't be reached or refuses the user.</summary>
+        /// <summary>
+        /// Logs in to the lobby server of the settings; throws a WebSocketException when the server can't be reached or refuses the user.
+        /// </summary>
         internal void login(UltravioletContext uv, string userName)
         {
             var client = new PheonixClient(uv, GetSettings().LobbyServer, userName);
@@ -24,7 +26,9 @@ namespace Quareno.Screens.UI
             pheonixClient = client;
         }
 
-        /// <summary>Leaves the lobby (closing its screen leaves the chat), disconnects and returns to the main menu.</summary>
+        /// <summary>
+        /// Leaves the lobby (closing its screen leaves the chat), disconnects and returns to the main menu.
+        /// </summary>
         public void logout()
         {
             var lobby = Get<LobbyMainScreen>();

@@ -6,7 +6,9 @@ namespace Quareno.Screens.UI
     {
         private OnlineGame onlineGame;
 
-        /// <summary>The network loop of the next (or running) match.</summary>
+        /// <summary>
+        /// The network loop of the next (or running) match.
+        /// </summary>
         internal NetworkLoop GetNetworkLoop()
         {
             onlineGame ??= new OnlineGame(globalContent, this, Get<LanConnectionScreen>().Ultraviolet);

@@ -6,7 +6,9 @@ namespace Quareno.Screens.UI
     {
         private readonly SettingsContainer settings = new SettingsContainer();
 
-        /// <summary>The settings, read from the settings file when the client starts.</summary>
+        /// <summary>
+        /// The settings, read from the settings file when the client starts.
+        /// </summary>
         public SettingsContainer GetSettings()
         {
             return settings;

@@ -7,6 +7,7 @@ using Ultraviolet.Graphics;
 using Ultraviolet.Presentation;
 using Ultraviolet.Presentation.Media;
 using Ultraviolet.Presentation.Controls;
+using Ultraviolet.Presentation.Animations;
 using Ultraviolet.Presentation.Input;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

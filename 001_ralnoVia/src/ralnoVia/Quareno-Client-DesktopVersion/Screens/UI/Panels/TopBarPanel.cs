@@ -7,11 +7,13 @@ using Ultraviolet.Content;
 using Ultraviolet.Graphics;
 using Ultraviolet.Graphics.Graphics2D;
 using Ultraviolet.Presentation;
+using Ultraviolet.Presentation.Animations;
 using Ultraviolet.Presentation.Controls;
 using Ultraviolet.Presentation.Media;
 using Ultraviolet.UI;
 using Quareno.Networking;
 using System.Net.Sockets;
+using STUN;
 
 namespace Quareno.Screens.UI.Panels
 {

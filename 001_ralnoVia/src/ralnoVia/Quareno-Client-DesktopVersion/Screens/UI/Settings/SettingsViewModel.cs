@@ -13,6 +13,7 @@ using Quareno.Screens.UI.Panels;
 using Ultraviolet.Input;
 using Ultraviolet.Presentation.Input;
 using System.Data.SqlTypes;
+using Quareno.Screens.UI.Lobby;
 using Quareno.Content.Text.Global;
 
 namespace Quareno.Screens.UI.Settings
