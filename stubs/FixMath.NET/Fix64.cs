@@ -4,7 +4,7 @@ using System;
 
 namespace FixMath.NET
 {
-    public readonly struct Fix64 : IEquatable<Fix64>, IComparable<Fix64>
+    public readonly struct Fix64 : IEquatable<Fix64>
     {
         private const int FractionalBits = 32;
         private const long OneRaw = 1L << FractionalBits;
@@ -21,9 +21,7 @@ namespace FixMath.NET
 
         public static explicit operator Fix64(long value) => FromRaw(value * OneRaw);
         public static explicit operator long(Fix64 value) => value.rawValue >> FractionalBits;
-        public static explicit operator Fix64(int value) => new Fix64(value);
         public static explicit operator int(Fix64 value) => (int)(value.rawValue >> FractionalBits);
-        public static explicit operator Fix64(float value) => FromRaw((long)(value * OneRaw));
         public static explicit operator float(Fix64 value) => (float)value.rawValue / OneRaw;
         public static explicit operator Fix64(double value) => FromRaw((long)(value * OneRaw));
         public static explicit operator double(Fix64 value) => (double)value.rawValue / OneRaw;
@@ -42,8 +40,6 @@ namespace FixMath.NET
             return FromRaw((long)(((Int128)x.rawValue << FractionalBits) / y.rawValue));
         }
 
-        public static bool operator ==(Fix64 x, Fix64 y) => x.rawValue == y.rawValue;
-        public static bool operator !=(Fix64 x, Fix64 y) => x.rawValue != y.rawValue;
         public static bool operator <(Fix64 x, Fix64 y) => x.rawValue < y.rawValue;
         public static bool operator >(Fix64 x, Fix64 y) => x.rawValue > y.rawValue;
         public static bool operator <=(Fix64 x, Fix64 y) => x.rawValue <= y.rawValue;
@@ -101,7 +97,6 @@ namespace FixMath.NET
         public bool Equals(Fix64 other) => rawValue == other.rawValue;
         public override bool Equals(object obj) => obj is Fix64 other && Equals(other);
         public override int GetHashCode() => rawValue.GetHashCode();
-        public int CompareTo(Fix64 other) => rawValue.CompareTo(other.rawValue);
         public override string ToString() => ((double)this).ToString("0.##########");
     }
 }

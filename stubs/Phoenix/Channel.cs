@@ -9,13 +9,11 @@ namespace Phoenix
     public class Channel
     {
         private readonly Socket socket;
-        private readonly JObject parameters;
         private readonly Dictionary<string, Action<Message>> bindings = new();
 
-        internal Channel(Socket socket, string topic, JObject parameters)
+        internal Channel(Socket socket, string topic)
         {
             this.socket = socket;
-            this.parameters = parameters ?? new JObject();
             Topic = topic;
         }
 
@@ -26,7 +24,7 @@ namespace Phoenix
         public Push Join()
         {
             JoinRef = socket.MakeRef();
-            return socket.Send(JoinRef, JoinRef, Topic, "phx_join", parameters);
+            return socket.Send(JoinRef, JoinRef, Topic, "phx_join", new JObject());
         }
 
         public Push Leave()

@@ -12,12 +12,7 @@ namespace Phoenix
         private string status;
         private JObject response;
 
-        internal Push(string @ref)
-        {
-            Ref = @ref;
-        }
-
-        internal string Ref { get; }
+        internal Push() { }
 
         /// <summary>Calls the callback when the reply has this status (at once if it already has).</summary>
         public Push Receive(string status, Action<JObject> callback)

@@ -16,6 +16,8 @@ namespace Phoenix
 {
     public class Socket
     {
+        private static readonly TimeSpan HeartbeatInterval = TimeSpan.FromSeconds(30);
+
         private readonly Uri address;
         private readonly ClientWebSocket webSocket = new();
         private readonly SemaphoreSlim sendLock = new(1, 1);
@@ -31,8 +33,6 @@ namespace Phoenix
             var query = parameters.Select(p => Uri.EscapeDataString(p.Key) + "=" + Uri.EscapeDataString(p.Value ?? ""));
             address = new Uri(endpoint.TrimEnd('/') + "/websocket?" + string.Join("&", query.Prepend("vsn=2.0.0")));
         }
-
-        public TimeSpan HeartbeatInterval { get; set; } = TimeSpan.FromSeconds(30);
 
         /// <summary>Opens the connection; throws when the server can't be reached or refuses it.</summary>
         public void Connect()
@@ -50,9 +50,9 @@ namespace Phoenix
                 webSocket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None).Wait(TimeSpan.FromSeconds(1));
         }
 
-        public Channel Channel(string topic, JObject parameters = null)
+        public Channel Channel(string topic)
         {
-            var channel = new Channel(this, topic, parameters);
+            var channel = new Channel(this, topic);
             lock (channels)
                 channels.Add(channel);
             return channel;
@@ -68,7 +68,7 @@ namespace Phoenix
 
         internal Push Send(string joinRef, string @ref, string topic, string @event, JObject payload)
         {
-            var push = new Push(@ref);
+            var push = new Push();
             pushes[@ref] = push;
             var message = new Message { joinRef = joinRef, @ref = @ref, topic = topic, @event = @event, payload = payload };
             sendLock.Wait();

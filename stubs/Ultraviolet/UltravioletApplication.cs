@@ -16,7 +16,6 @@ namespace Ultraviolet
         protected virtual void OnInitialized() { }
         protected virtual void OnLoadingContent() { }
         protected virtual void OnUpdating(UltravioletTime time) { }
-        protected virtual void OnDrawing(UltravioletTime time) { }
         protected virtual void OnShutdown() { }
 
         public void Run() => Run(Console.In, Console.Out);
@@ -34,13 +33,10 @@ namespace Ultraviolet
             var next = TimeSpan.Zero;
             while (!Ultraviolet.Host.Exiting)
             {
-                time.ElapsedTime = clock.Elapsed - time.TotalTime;
-                time.TotalTime = clock.Elapsed;
                 Ultraviolet.RunWorkItems();
                 driver.RunFrame();
                 Ultraviolet.GetScreens().Update(time);
                 OnUpdating(time);
-                OnDrawing(time);
                 Ultraviolet.GetScreens().Draw(time);
                 Graphics.Graphics2D.SpriteBatch.EndFrame();
 

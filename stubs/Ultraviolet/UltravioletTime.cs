@@ -1,11 +1,7 @@
-// Stand-in for Ultraviolet's UltravioletTime: the time of one frame of the application loop.
-using System;
-
+// Stand-in for Ultraviolet's UltravioletTime: a frame of the application loop; nothing reads its time.
 namespace Ultraviolet
 {
     public class UltravioletTime
     {
-        public TimeSpan ElapsedTime { get; internal set; }
-        public TimeSpan TotalTime { get; internal set; }
     }
 }

@@ -18,18 +18,6 @@ namespace Ultraviolet.Presentation
 
     public partial struct Thickness
     {
-        public Thickness(double left, double top, double right, double bottom)
-        {
-            Left = left;
-            Top = top;
-            Right = right;
-            Bottom = bottom;
-        }
-
-        public double Left { get; }
-        public double Top { get; }
-        public double Right { get; }
-        public double Bottom { get; }
     }
 
     /// <summary>A resource of type T named by its asset.</summary>

@@ -1,5 +1,5 @@
-// Stand-in for Ultraviolet's SpriteBatchBase<TVertex, TSpriteData>: draws nothing; each sprite drawn between
-// Begin and End is kept (texture asset, position) with the sprites of the frame for the driver's show.
+// Stand-in for Ultraviolet's SpriteBatchBase<TVertex, TSpriteData>: draws nothing; each sprite drawn is
+// kept (texture asset, position) with the sprites of the frame for the driver's show.
 using System;
 
 namespace Ultraviolet.Graphics.Graphics2D
@@ -11,24 +11,12 @@ namespace Ultraviolet.Graphics.Graphics2D
 
     public abstract class SpriteBatchBase<TVertex, TSpriteData>
     {
-        private bool begun;
-
         protected SpriteBatchBase(UltravioletContext uv, int batchSize) { }
 
         public void Begin(SpriteSortMode sortMode, BlendState blendState, SamplerState samplerState,
-            DepthStencilState depthStencilState, RasterizerState rasterizerState, Effect effect)
-        {
-            if (begun)
-                throw new InvalidOperationException("Begin called twice without End");
-            begun = true;
-        }
+            DepthStencilState depthStencilState, RasterizerState rasterizerState, Effect effect) { }
 
-        public void End()
-        {
-            if (!begun)
-                throw new InvalidOperationException("End called without Begin");
-            begun = false;
-        }
+        public void End() { }
 
         public void Draw(Texture2D texture, Vector2 position, Rectangle? sourceRectangle, Color color, float rotation,
             Vector2 origin, float scale, SpriteEffects effects, float layerDepth, TSpriteData data = default) =>
@@ -43,8 +31,6 @@ namespace Ultraviolet.Graphics.Graphics2D
 
         private void Keep(Texture2D texture, Vector2 position)
         {
-            if (!begun)
-                throw new InvalidOperationException("Draw called outside Begin/End");
             SpriteBatch.Drawing.Add((texture.Asset, position));
         }
     }
