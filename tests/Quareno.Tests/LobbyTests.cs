@@ -167,7 +167,7 @@ namespace Quareno.Tests
         }
 
         [Fact]
-        public void GameRoomStartsThePeeredConnectionWithTheOtherPlayersStunData()
+        public async Task GameRoomStartsThePeeredConnectionWithTheOtherPlayersStunData()
         {
             var bob = Login("bob");
             var output = new StringWriter();
@@ -180,7 +180,7 @@ namespace Quareno.Tests
             bob.sendCustomChatCommand("player_join", null);
             Eventually(() => room.Last("player_data") != null);
             bob.sendCustomChatCommand("propagate_player_data", new Dictionary<string, object> { ["ip"] = "127.0.0.1", ["port"] = "9018", ["stuntype"] = "FullCone" });
-            client.Wait();
+            await client;
 
             var data = room.Last("player_data").payload;
             Assert.Equal("127.0.0.1", (string)data["ip"]);

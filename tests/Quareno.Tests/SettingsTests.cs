@@ -1,12 +1,7 @@
 using System;
 using System.IO;
-using System.Linq;
-using Quareno.Screens.UI.Settings;
 using Quareno.Settings;
-using Ultraviolet;
 using Ultraviolet.Input;
-using Ultraviolet.Presentation;
-using Ultraviolet.Presentation.Controls;
 using Xunit;
 
 namespace Quareno.Tests
@@ -18,23 +13,6 @@ namespace Quareno.Tests
     {
         private readonly string configurationFolder = Path.Combine(Path.GetTempPath(), "quareno-settings-" + Guid.NewGuid());
         private readonly string previousConfigurationFolder = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-
-        /// <summary>The client as the program starts it, moving the settings screen's volume slider once it is open.</summary>
-        private sealed class ObservedGame : QuarenoGame
-        {
-            public double? Volume;
-
-            protected override void OnUpdating(UltravioletTime time)
-            {
-                var view = Ultraviolet.GetScreens().Screens.Last().View as PresentationFoundationView;
-                if (Volume != null && view?.ViewModel is SettingsViewModel)
-                {
-                    view.Elements.OfType<Slider>().Single().Value = Volume.Value;
-                    Volume = null;
-                }
-                base.OnUpdating(time);
-            }
-        }
 
         public SettingsTests()
         {
@@ -48,17 +26,17 @@ namespace Quareno.Tests
                 Directory.Delete(configurationFolder, true);
         }
 
-        private static string Run(string commands, double? volume = null)
+        private static string Run(string commands)
         {
             var output = new StringWriter();
-            new ObservedGame { Volume = volume }.Run(new StringReader(commands), output);
+            new QuarenoGame().Run(new StringReader(commands), output);
             return output.ToString();
         }
 
         [Fact]
         public void RemappedControlsAndVolumeAreSavedOnBackAndReadAtTheNextStart()
         {
-            var output = Run("click Options\nwait 1\nclick 0-btn-up\nkey Q\nclick 1-btn-2\nkey Escape\nshow\nclick back\nshow\n", volume: 40);
+            var output = Run("click Options\nvalue volume 40\nclick 0-btn-up\nkey Q\nclick 1-btn-2\nkey Escape\nshow\nclick back\nshow\n");
 
             Assert.Contains("Button 0-btn-up: Up:Q", output);
             Assert.Contains("Button 1-btn-2: Button 2:None", output);
