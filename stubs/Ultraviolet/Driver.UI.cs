@@ -65,7 +65,7 @@ namespace Ultraviolet
         private void Value(string argument)
         {
             var parts = argument.Split(' ', 2);
-            if (parts.Length < 2 || !double.TryParse(parts[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var value))
+            if (parts.Length < 2 || !double.TryParse(parts[1], System.Globalization.CultureInfo.InvariantCulture, out var value))
             {
                 output.WriteLine($"driver: no number in 'value {argument}'");
                 return;

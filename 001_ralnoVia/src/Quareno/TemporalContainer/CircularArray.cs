@@ -12,9 +12,8 @@ namespace Quareno.TemporalContainer
         private readonly T firstElementCache;
         private T extrapolatedFrame;
 
-        //the frames kept are startingFrame + dropped to startingFrame + count - 1.
+        //the frames pushed are startingFrame to startingFrame + count - 1; the newest items.Length of them are kept.
         private int count;
-        private int dropped;
 
         internal CircularArray(uint size, int startingFrame, T firstElementCache, T extrapolatedFrame)
         {
@@ -39,7 +38,6 @@ namespace Quareno.TemporalContainer
         {
             items[count % items.Length] = item;
             count++;
-            dropped = Math.Max(dropped, count - items.Length);
             extrapolatedFrame = null;
         }
 
@@ -49,7 +47,6 @@ namespace Quareno.TemporalContainer
         internal void RemoveItemsFromEnd(int frame)
         {
             count = Math.Clamp(frame - startingFrame + 1, 0, count);
-            dropped = Math.Min(dropped, count);
             extrapolatedFrame = null;
         }
 
