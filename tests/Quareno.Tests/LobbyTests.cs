@@ -189,8 +189,10 @@ namespace Quareno.Tests
             Assert.StartsWith("LobbyGameScreen", screens[1]);
             Assert.Contains("playerListBox: 2 items\n    - alice\n    - bob\n", screens[1]);
             Assert.Contains("Button startGameButton: Start\n", screens[1]);
-            Assert.Contains("ErrorText: Did not connect in time. myNatType:OpenInternet, opponentNatType:FullCone.", screens[3]);
-            Assert.StartsWith("LobbyMainScreen", screens.Last());
+            Assert.Equal(4, screens.Length);
+            Assert.StartsWith("LanConnectionScreen", screens[2]);
+            Assert.Contains("ErrorText: Did not connect in time. myNatType:OpenInternet, opponentNatType:FullCone.", screens[2]);
+            Assert.StartsWith("LobbyMainScreen", screens[3]);
         }
     }
 }

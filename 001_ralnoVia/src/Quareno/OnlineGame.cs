@@ -112,14 +112,14 @@ namespace Quareno
             ultraviolet.QueueWorkItem(_ =>
             {
                 var screens = ultraviolet.GetScreens();
-                if (screen != null)
+                var mainMenu = uiScreenService.Get<LanConnectionScreen>();
+                foreach (var open in screens.Screens.Where(other => other != mainMenu).ToList())
                 {
-                    screens.Close(screen);
-                    screen.DisposeContained();
+                    screens.Close(open);
                 }
+                screen?.DisposeContained();
                 NewMatch();
                 uiScreenService.logout();
-                var mainMenu = uiScreenService.Get<LanConnectionScreen>();
                 if (!screens.Screens.Contains(mainMenu))
                 {
                     screens.Open(mainMenu);
