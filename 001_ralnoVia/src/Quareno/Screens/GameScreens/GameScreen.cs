@@ -107,7 +107,7 @@ namespace Quareno.Screens.GameScreens
                 try
                 {
                     var window = Ultraviolet.GetPlatform().Windows.GetPrimary();
-                    if (screenWidth != window.DrawableSize.Width && screenHeight != window.DrawableSize.Height)
+                    if (screenWidth != window.DrawableSize.Width || screenHeight != window.DrawableSize.Height)
                     {
                         screenWidth = window.DrawableSize.Width;
                         screenHeight = window.DrawableSize.Height;
@@ -212,6 +212,7 @@ namespace Quareno.Screens.GameScreens
             drawTarget.Dispose();
             drawBuffer.Dispose();
             effect?.Dispose();
+            effect = null;
         }
 
         internal OnlineGameLoop GetGameLoop()
