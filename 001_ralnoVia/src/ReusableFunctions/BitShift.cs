@@ -124,7 +124,7 @@ namespace Quareno.ReusableFunctions
         /// <param name="ones">By default ones are filled, change to false for zeros.</param>
         internal static void FillFinalArrayByteEnd(ref byte[] fillByte, uint startingPosition, bool ones = true)
         {
-            var arrayPosition = (startingPosition + 1) / 8;
+            var arrayPosition = startingPosition / 8;
             var startPosition = (byte)( startingPosition % 8);
             FillByteEnd(ref fillByte[arrayPosition], startPosition, ones);
         }
@@ -176,7 +176,7 @@ namespace Quareno.ReusableFunctions
             {
                 Array.Copy(byteArray, startPosition / 8, returnArray, 0, (bitsToRead/8));
                 byte remainingBits = (byte) (8 - (bitsToRead % 8));
-                byte correction = (byte) (((byteArray[startPosition/8 + bitsToRead/8]) >> remainingBits) << remainingBits);
+                byte correction = (byte) (bitsToRead % 8 == 0 ? 0 : (((byteArray[startPosition/8 + bitsToRead/8]) >> remainingBits) << remainingBits));
                 returnArray[bitsToRead / 8] = correction;
 
             }else //We need to take 
