@@ -10,6 +10,7 @@ namespace FixMath.NET
         private const long OneRaw = 1L << FractionalBits;
         private static readonly Fix64 Pi = FromRaw(13493037705L);
         private static readonly Fix64 TwoPi = FromRaw(26986075409L);
+        public static readonly Fix64 Zero = FromRaw(0);
 
         private readonly long rawValue;
 
@@ -40,6 +41,8 @@ namespace FixMath.NET
             return FromRaw((long)(((Int128)x.rawValue << FractionalBits) / y.rawValue));
         }
 
+        public static bool operator ==(Fix64 x, Fix64 y) => x.rawValue == y.rawValue;
+        public static bool operator !=(Fix64 x, Fix64 y) => x.rawValue != y.rawValue;
         public static bool operator <(Fix64 x, Fix64 y) => x.rawValue < y.rawValue;
         public static bool operator >(Fix64 x, Fix64 y) => x.rawValue > y.rawValue;
         public static bool operator <=(Fix64 x, Fix64 y) => x.rawValue <= y.rawValue;

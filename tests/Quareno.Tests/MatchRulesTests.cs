@@ -37,6 +37,13 @@ namespace Quareno.Tests
         }
 
         [Fact]
+        public void ShipsOnTheSameCentreNeitherBounceNorArePushed()
+        {
+            Assert.Equal((F(0), F(0), F(0), F(0)), Collisions.calculateBouncesForPhysicsCircles(F(5), F(5), F(3), F(0), F(1), F(5), F(5), F(-1), F(0), F(1)));
+            Assert.Equal((F(0), F(0)), Collisions.correctionDistanceBetweenCircles(F(5), F(5), F(10), F(5), F(5), F(10)));
+        }
+
+        [Fact]
         public void ScreenWrapWrapsBothEdges()
         {
             Assert.Equal(F(1270), ScreenWrap.WrapFix64(F(-10), F(1280)));

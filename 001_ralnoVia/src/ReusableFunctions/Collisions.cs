@@ -37,6 +37,10 @@ namespace Quareno.ReusableFunctions
         internal static (Fix64 x1, Fix64 y1, Fix64 x2, Fix64 y2) calculateBouncesForPhysicsCircles(Fix64 c1x, Fix64 c1y, Fix64 c1velx, Fix64 c1vely, Fix64 c1mass, Fix64 c2x, Fix64 c2y, Fix64 c2velx, Fix64 c2vely, Fix64 c2mass)
         {
             var distance = Fix64.Sqrt((c1x - c2x) * (c1x - c2x) + (c1y - c2y) * (c1y - c2y));
+            if (distance == Fix64.Zero)
+            {
+                return (Fix64.Zero, Fix64.Zero, Fix64.Zero, Fix64.Zero);
+            }
 
             Fix64 normalizedx = (c2x - c1x) / distance;
             Fix64 normalizedy = (c2y - c1y) / distance;
@@ -65,6 +69,10 @@ namespace Quareno.ReusableFunctions
         {
             
             var distance = Fix64.Sqrt((circle1x - circle2x) * (circle1x - circle2x) + (circle1y - circle2y) * (circle1y - circle2y));
+            if (distance == Fix64.Zero)
+            {
+                return (Fix64.Zero, Fix64.Zero);
+            }
             var correction = (distance - circle1r - circle2r) / new Fix64(2);
 
             (Fix64, Fix64) Correction;
