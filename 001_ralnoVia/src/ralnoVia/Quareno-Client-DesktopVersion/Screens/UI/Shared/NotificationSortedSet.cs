@@ -51,6 +51,7 @@ namespace Quareno.Screens.UI.Shared
             if (this.set.ContainsKey(key))
             {
                 this.set[key] = newvalue;
+                this.OnCollectionReset();
                 return true;
             } else
             {
