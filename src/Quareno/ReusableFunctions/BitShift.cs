@@ -39,16 +39,16 @@ namespace Quareno.ReusableFunctions
                 
                 if(highOrder == false)
                 {
-                    var bitstoAddInCurrentByte = numBitsToAdd - (8 - byteStartPosition);
+                    var bitsForNextByte = numBitsToAdd - (8 - byteStartPosition);
 
                     //Take only higher order bits not stored yet
-                    byte addByte = (byte)(byteToAdd >> (byte)(bitstoAddInCurrentByte));
+                    byte addByte = (byte)(byteToAdd >> (byte)(bitsForNextByte));
                     byteArray[byteInsideArray] = (byte)(byteArray[byteInsideArray] | addByte);
 
                     
-                    byte remainingByte = (byte) (byteToAdd << (byte)(8 - bitstoAddInCurrentByte)); //Bitshift so leading bits are the ones we want to store
-                    remainingByte = (byte)(remainingByte >> (byte)(8 - bitstoAddInCurrentByte)); //Move back so bits are at the end
-                    AddToArray(ref byteArray, currentBitPosition + (8 - bitstoAddInCurrentByte), remainingByte, numBitsToAdd - (8 - bitstoAddInCurrentByte), false);
+                    byte remainingByte = (byte) (byteToAdd << (byte)(8 - bitsForNextByte)); //Bitshift so leading bits are the ones we want to store
+                    remainingByte = (byte)(remainingByte >> (byte)(8 - bitsForNextByte)); //Move back so bits are at the end
+                    AddToArray(ref byteArray, currentBitPosition + (8 - bitsForNextByte), remainingByte, numBitsToAdd - (8 - bitsForNextByte), false);
                 }
                 else
                 {
@@ -119,14 +119,14 @@ namespace Quareno.ReusableFunctions
         /// <summary>
         /// Fills A bytes bits at the end of the byteArray from startingposition set of either ones or zeros
         /// </summary>
-        /// <param name="fillByte">Reference byte to modify</param>
+        /// <param name="byteArray">Array to modify by reference</param>
         /// <param name="startingPosition">Starting Position inside the array to fill to the end</param>
         /// <param name="ones">By default ones are filled, change to false for zeros.</param>
-        internal static void FillFinalArrayByteEnd(ref byte[] fillByte, uint startingPosition, bool ones = true)
+        internal static void FillFinalArrayByteEnd(ref byte[] byteArray, uint startingPosition, bool ones = true)
         {
             var arrayPosition = startingPosition / 8;
             var startPosition = (byte)( startingPosition % 8);
-            FillByteEnd(ref fillByte[arrayPosition], startPosition, ones);
+            FillByteEnd(ref byteArray[arrayPosition], startPosition, ones);
         }
 
         /// <summary>
@@ -136,10 +136,10 @@ namespace Quareno.ReusableFunctions
         /// <param name="position">Position inside that array</param>
         internal static bool ReadBitFromArray(byte[] byteArray, uint position)
         {
-            var arrayLocation = (int)(position / 8);
-            var arrayPosition = (byte)(position % 8);
-            var tmpArray = (byte)(byteArray[arrayLocation] << arrayPosition);
-            var readBit = (byte)(tmpArray & 0x80);
+            var byteIndex = (int)(position / 8);
+            var bitInByte = (byte)(position % 8);
+            var shiftedByte = (byte)(byteArray[byteIndex] << bitInByte);
+            var readBit = (byte)(shiftedByte & 0x80);
 
             return readBit > 0;
         }
@@ -153,9 +153,7 @@ namespace Quareno.ReusableFunctions
         /// <param name="bitsToRead">How many bits to read out of array.</param>
         internal static byte ReadSingleByteFromArray(byte[] byteArray, uint startPosition, uint bitsToRead)
         {
-            var tmpArray = ReadFromArray(byteArray, startPosition, bitsToRead);
-
-            return tmpArray[0];
+            return ReadFromArray(byteArray, startPosition, bitsToRead)[0];
         }
 
         /// <summary>
@@ -200,8 +198,8 @@ namespace Quareno.ReusableFunctions
                 }
 
                 //Slicing Remainder byte filling excess bits with zeros if and where necessary
-                var finalByte = (8 - (bitsToRead % 8));
-                returnArray[returnPosition - 1] = (byte) ((byte)(returnArray[returnPosition - 1] >> (byte)finalByte) << (byte)finalByte );
+                var unusedBits = (8 - (bitsToRead % 8));
+                returnArray[returnPosition - 1] = (byte) ((byte)(returnArray[returnPosition - 1] >> (byte)unusedBits) << (byte)unusedBits );
 
             }
 
