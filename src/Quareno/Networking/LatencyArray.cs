@@ -37,7 +37,7 @@ namespace Quareno.Networking
             }
         }
 
-        internal Double GetMedianValue()
+        internal Double GetMeanValue()
         {
             int sum = 0;
             for (UInt64 i = 0; i < currentLength; i++)
