@@ -150,8 +150,7 @@ namespace Quareno.Networking
         {
 
             //generate random seed
-            Random rnd = new Random();
-            randomSeed = rnd.Next();
+            randomSeed = new Random().Next();
 
             //set callback functions
             this.onDesynchronizationCheck = onDesynchronizationCheck;
@@ -480,8 +479,7 @@ namespace Quareno.Networking
             if (inCountdownToGameStart)
             {
 
-                var countdownSt = countdownTimer.Elapsed;
-                if (countdownSt.TotalMilliseconds > lengthOfCountdownInMS)
+                if (countdownTimer.Elapsed.TotalMilliseconds > lengthOfCountdownInMS)
                 {
                     Log.Information("Game Countdown Ended, game should start.");
                     inCountdownToGameStart = false;
@@ -540,7 +538,7 @@ namespace Quareno.Networking
                 inputLists[myPlayerNumber].Add(currentInputs[0], true, 0, null);
 
                 inputLists[opponentPlayerNumber].SetNetworkedPlayer(true);
-                inputLists[opponentPlayerNumber].PlaceDuplicatesToRequestedFrame((int)GameFrameFromNetworkFrame(networkFrame) + 1);
+                inputLists[opponentPlayerNumber].PlaceDuplicatesToRequestedFrame(GameFrameFromNetworkFrame(networkFrame) + 1);
 
 
             }
@@ -779,7 +777,7 @@ namespace Quareno.Networking
             uint currentBit = 0;
 
             int stallOffset = stalled ? 1 : 0;
-            InputPacket.CreatePacketData(ref bytes, ref currentBit, (int)GameFrameFromNetworkFrame(networkFrame) - stallOffset, (ushort)(GetPacketFrame() - stallOffset), inputLists[opponentPlayerNumber].GetLastVerifiedFrame(), opponentsLastVerifiedFrame, list, inputOptions);//this frame.
+            InputPacket.CreatePacketData(ref bytes, ref currentBit, GameFrameFromNetworkFrame(networkFrame) - stallOffset, (ushort)(GetPacketFrame() - stallOffset), inputLists[opponentPlayerNumber].GetLastVerifiedFrame(), opponentsLastVerifiedFrame, list, inputOptions);//this frame.
             //resize array. This is needed because I just allocate a certain amount of space, which may not all be used by the object read/written.
             int numberOfBytes = (int)((currentBit + 1) / 8) + 1;
 
