@@ -62,9 +62,7 @@ namespace Quareno.Networking
 
             internal static void EncodeMessageHeader(ref byte[] packet, ref uint currentBit)
             {
-                byte[] currBytes = new byte[1];
-
-                BitShift.AddToArray(ref packet, currentBit, currBytes, 1);
+                BitShift.AddToArray(ref packet, currentBit, new byte[1], 1);
                 currentBit++;
 
             }

@@ -47,15 +47,15 @@ namespace Quareno.Networking
 
 
 
-                        short receiveToggles = (short)(netloop.GetCurrentGameFrame() - readGameFrame);
-                        if (list[currentFrameCount] is var itemToReplace && itemToReplace.Item2 && itemToReplace.Item3 is short receiveTogglesAlreadyWritten)
+                        short framesLate = (short)(netloop.GetCurrentGameFrame() - readGameFrame);
+                        if (list[currentFrameCount] is var itemToReplace && itemToReplace.Item2 && itemToReplace.Item3 is short framesLateAlreadyWritten)
                         {
-                            receiveToggles = receiveTogglesAlreadyWritten;
+                            framesLate = framesLateAlreadyWritten;
                         }
 
 
-                        list[currentFrameCount] = (obj, true, receiveToggles, null);
-                        previousInput = (obj, true, receiveToggles, null);
+                        list[currentFrameCount] = (obj, true, framesLate, null);
+                        previousInput = (obj, true, framesLate, null);
 
                     }
                     else
@@ -98,20 +98,20 @@ namespace Quareno.Networking
                 long dist = currentGameFrame - myLastVerifiedFrame;
 
                 //git the difference between my last recorded frame and the current one.
-                sbyte lastVerifiedFrame = (sbyte)(dist);
+                sbyte distanceOffLastVerifiedFrame = (sbyte)(dist);
 
                 if (dist > sbyte.MaxValue)
                 {
-                    lastVerifiedFrame = sbyte.MaxValue;
+                    distanceOffLastVerifiedFrame = sbyte.MaxValue;
                 }
                 else if (dist < sbyte.MinValue + 1)
                 {
-                    lastVerifiedFrame = sbyte.MinValue + 1;
+                    distanceOffLastVerifiedFrame = sbyte.MinValue + 1;
                 }
 
                 byte inputs = InputsInPacket(opponentsLastVerifiedFrame, currentGameFrame);
 
-                Header.EncodeNormalHeader(ref packet, packetFrame, lastVerifiedFrame, inputs, ref currentBit);
+                Header.EncodeNormalHeader(ref packet, packetFrame, distanceOffLastVerifiedFrame, inputs, ref currentBit);
 
                 InputObject? lastObj = null;
                 bool firstLoop = true;

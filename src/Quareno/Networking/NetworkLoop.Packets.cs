@@ -39,12 +39,12 @@ namespace Quareno.Networking
 
             IPEndPoint boundEndpoint = new IPEndPoint(endPoint.Address, 9017);
             myEndPoint = boundEndpoint;
-            using Socket s2 = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-            s2.Bind(boundEndpoint);
+            using Socket stunSocket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+            stunSocket.Bind(boundEndpoint);
 
-            STUNQueryResult result = STUNClient.Query(s2, stunEndPoint, STUNQueryType.ExactNAT, NATTypeDetectionRFC.Rfc3489);
+            STUNQueryResult result = STUNClient.Query(stunSocket, stunEndPoint, STUNQueryType.ExactNAT, NATTypeDetectionRFC.Rfc3489);
             result.Socket = null;
-            s2.Close();
+            stunSocket.Close();
 
 
             if (result.QueryError != STUNQueryError.Success)

@@ -41,9 +41,9 @@ namespace Quareno.GameObjects.Input
             }
         }
 
-        internal void Add(InputObject input, bool verified, short? receiveToggles, short? distance)
+        internal void Add(InputObject input, bool verified, short? framesLate, short? distance)
         {
-            inputs.Add((input, verified, receiveToggles, distance));
+            inputs.Add((input, verified, framesLate, distance));
             MarkModified(inputs.Count - 1);
             UpdateFirstUnverifiedFrame(inputs.Count - 1, verified);
         }
