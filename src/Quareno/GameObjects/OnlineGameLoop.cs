@@ -215,9 +215,9 @@ namespace Quareno.GameObjects
 
         internal void Draw(PaletteEffectSpriteBatch context, UpdateThread.UpdateThread updateThread, DrawMode drawMode)
         {
-            float nextFrame = updateThread.PercentToNextFrame();
-            if (nextFrame >= 1.3)
-                nextFrame = 1.3f;
+            float percentToNextFrame = updateThread.PercentToNextFrame();
+            if (percentToNextFrame >= 1.3)
+                percentToNextFrame = 1.3f;
 
             foreach (KeyValuePair<Type, List<CircularArray<IGameObject>>> pair in storage)
             {
@@ -230,12 +230,12 @@ namespace Quareno.GameObjects
                     else if (drawMode == DrawMode.Interpolation)
                     {
                         if (currentFrame - 2 >= array.GetStartingFrame())
-                            array[currentFrame - 2].Draw(context, nextFrame, array[currentFrame - 1]);
+                            array[currentFrame - 2].Draw(context, percentToNextFrame, array[currentFrame - 1]);
                     }
                     else if (drawMode == DrawMode.Projection)
                     {
                         if (currentFrame - 2 >= array.GetStartingFrame())
-                            array[currentFrame - 2].Draw(context, 1 + nextFrame, array[currentFrame - 1]);
+                            array[currentFrame - 2].Draw(context, 1 + percentToNextFrame, array[currentFrame - 1]);
                     }
                     else if (drawMode == DrawMode.Extrapolation)
                     {
@@ -246,14 +246,14 @@ namespace Quareno.GameObjects
                             secondFrame.Update(this);
                             array.SetExtrapolatedFrame(secondFrame);
                         }
-                        array[currentFrame].Draw(context, nextFrame, secondFrame);
+                        array[currentFrame].Draw(context, percentToNextFrame, secondFrame);
                     }
                     else if (drawMode == DrawMode.Comparison)
                     {
                         if (currentFrame - 1 >= array.GetStartingFrame())
-                            array[currentFrame - 1].Draw(context, 1 + nextFrame, array[currentFrame]);
+                            array[currentFrame - 1].Draw(context, 1 + percentToNextFrame, array[currentFrame]);
                         if (currentFrame - 1 >= array.GetStartingFrame())
-                            array[currentFrame - 1].Draw(context, nextFrame, array[currentFrame]);
+                            array[currentFrame - 1].Draw(context, percentToNextFrame, array[currentFrame]);
                         if (currentFrame - 7 >= array.GetStartingFrame())
                             array[currentFrame - 6].Draw(context, 0, null);
                     }
@@ -365,9 +365,9 @@ namespace Quareno.GameObjects
                         }
                         else
                         {
-                            IGameObject tmp = (IGameObject)array[frame - 1].Clone();
+                            IGameObject previousState = (IGameObject)array[frame - 1].Clone();
                             array.RemoveItemsFromEnd(frame - 1);
-                            array.Push(tmp);
+                            array.Push(previousState);
                         }
                     }
                 }
