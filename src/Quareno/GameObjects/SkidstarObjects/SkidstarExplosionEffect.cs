@@ -182,7 +182,7 @@ namespace Quareno.GameObjects.SkidstarObjects
         }
         private void DrawInternal(PaletteEffectSpriteBatch context, float x, float y, float rotation,float scale)
         {
-            PaletteSpriteData palettePosition = new PaletteSpriteData((ushort)player, true);
+            PaletteSpriteData paletteSpriteData = new PaletteSpriteData((ushort)player, true);
             if (deletedFrame > 0)
             {
                 return;
@@ -192,54 +192,54 @@ namespace Quareno.GameObjects.SkidstarObjects
                 throw new InvalidOperationException(GlobalExceptionText.GameAssetNotLoaded);
             }
 
-            context.Draw(sprite, new Vector2(x/xyscale, y/ xyscale), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation/ rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth, palettePosition);
+            context.Draw(sprite, new Vector2(x/xyscale, y/ xyscale), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation/ rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth, paletteSpriteData);
 
 
-            var wrapQUAD1 = x - sprite.Width / 2 < 0;
-            var wrapHOR1 = x + sprite.Width / 2 > Tools.DISPLAYWIDTH;
-            var wrapVER1 = y - sprite.Height / 2 < 0;
-            var wrapVER2 = y + sprite.Height / 2 > Tools.DISPLAYHEIGHT;
+            var outLeft = x - sprite.Width / 2 < 0;
+            var outRight = x + sprite.Width / 2 > Tools.DISPLAYWIDTH;
+            var outTop = y - sprite.Height / 2 < 0;
+            var outBottom = y + sprite.Height / 2 > Tools.DISPLAYHEIGHT;
 
 
-            if (wrapQUAD1)
+            if (outLeft)
             {
-                context.Draw(sprite, new Vector2(x / xyscale + Tools.DISPLAYWIDTH, y / xyscale), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth, palettePosition);
+                context.Draw(sprite, new Vector2(x / xyscale + Tools.DISPLAYWIDTH, y / xyscale), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth, paletteSpriteData);
 
-                if (wrapVER2)
+                if (outBottom)
                 {
-                    context.Draw(sprite, new Vector2(x / xyscale + Tools.DISPLAYWIDTH, y / xyscale - Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth);
-                    context.Draw(sprite, new Vector2(x / xyscale, y / xyscale - Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth);
-
-                }
-                else if (wrapVER1)
-                {
-                    context.Draw(sprite, new Vector2(x / xyscale + Tools.DISPLAYWIDTH, y / xyscale + Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth);
-                    context.Draw(sprite, new Vector2(x / xyscale, y / xyscale + Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth);
-                }
-            }
-            else if (wrapHOR1)
-            {
-                context.Draw(sprite, new Vector2(x / xyscale - Tools.DISPLAYWIDTH, y / xyscale), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth, palettePosition);
-
-                if (wrapVER2)
-                {
-                    context.Draw(sprite, new Vector2(x / xyscale - Tools.DISPLAYWIDTH, y / xyscale - Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth);
-                    context.Draw(sprite, new Vector2(x / xyscale, y / xyscale - Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth);
+                    context.Draw(sprite, new Vector2(x / xyscale + Tools.DISPLAYWIDTH, y / xyscale - Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth);
+                    context.Draw(sprite, new Vector2(x / xyscale, y / xyscale - Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth);
 
                 }
-                else if (wrapVER1)
+                else if (outTop)
                 {
-                    context.Draw(sprite, new Vector2(x / xyscale - Tools.DISPLAYWIDTH, y / xyscale + Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth);
-                    context.Draw(sprite, new Vector2(x / xyscale, y / xyscale + Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth);
+                    context.Draw(sprite, new Vector2(x / xyscale + Tools.DISPLAYWIDTH, y / xyscale + Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth);
+                    context.Draw(sprite, new Vector2(x / xyscale, y / xyscale + Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth);
                 }
             }
-            else if (wrapVER1)
+            else if (outRight)
             {
-                context.Draw(sprite, new Vector2(x / xyscale, y / xyscale + Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth);
+                context.Draw(sprite, new Vector2(x / xyscale - Tools.DISPLAYWIDTH, y / xyscale), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth, paletteSpriteData);
+
+                if (outBottom)
+                {
+                    context.Draw(sprite, new Vector2(x / xyscale - Tools.DISPLAYWIDTH, y / xyscale - Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth);
+                    context.Draw(sprite, new Vector2(x / xyscale, y / xyscale - Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth);
+
+                }
+                else if (outTop)
+                {
+                    context.Draw(sprite, new Vector2(x / xyscale - Tools.DISPLAYWIDTH, y / xyscale + Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth);
+                    context.Draw(sprite, new Vector2(x / xyscale, y / xyscale + Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth);
+                }
             }
-            else if (wrapVER2)
+            else if (outTop)
             {
-                context.Draw(sprite, new Vector2(x / xyscale, y / xyscale - Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), (float)scale, SpriteEffects.None, layerDepth);
+                context.Draw(sprite, new Vector2(x / xyscale, y / xyscale + Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth);
+            }
+            else if (outBottom)
+            {
+                context.Draw(sprite, new Vector2(x / xyscale, y / xyscale - Tools.DISPLAYHEIGHT), new Rectangle(0, 0, sprite.Width, sprite.Height), Color.Transparent, rotation / rotationscale, new Vector2(sprite.Width / 2, sprite.Height / 2), scale, SpriteEffects.None, layerDepth);
 
             }
         }
