@@ -4,7 +4,6 @@ using Quareno.ReusableFunctions;
 using System;
 using System.Collections.Generic;
 using Ultraviolet.Audio;
-using UltravioletContent = Ultraviolet.Content.ContentManager;
 using Ultraviolet.Content;
 using Ultraviolet.Graphics;
 using Ultraviolet.Graphics.Graphics2D;
@@ -408,11 +407,8 @@ namespace Quareno.GameObjects.SkidstarObjects
             FixMath.NET.Fix64 xComponent = FixMath.NET.Fix64.Cos(rotation / new FixMath.NET.Fix64(rotationscale));
             FixMath.NET.Fix64 yComponent = FixMath.NET.Fix64.Sin(rotation / new FixMath.NET.Fix64(rotationscale));
 
-            FixMath.NET.Fix64 x2 = magnitude * xComponent;
-            FixMath.NET.Fix64 y2 = magnitude * yComponent;
-
-            this.movementVectorX -= x2;
-            this.movementVectorY -= y2;
+            this.movementVectorX -= magnitude * xComponent;
+            this.movementVectorY -= magnitude * yComponent;
         }
 
         HashSet<Type> IGameObject.GetCollidableClasses()
@@ -428,7 +424,7 @@ namespace Quareno.GameObjects.SkidstarObjects
             return typeList;
         }
 
-        internal static void LoadContent(UltravioletContent contentManager)
+        internal static void LoadContent(ContentManager contentManager)
         {
             if (fire1 == null)
             {
