@@ -142,8 +142,8 @@ namespace Quareno.GameObjects.SkidstarObjects
             else
             {
                 SkidstarBullet nextBullet = (SkidstarBullet)nextFrame;
-                float xpos = ScreenWrap.WrapLerp((float)x, (float)nextBullet.x, percentToNextFrame, 1280f);
-                float ypos = ScreenWrap.WrapLerp((float)y, (float)nextBullet.y, percentToNextFrame, 720f);
+                float xpos = ScreenWrap.WrapLerp((float)x, (float)nextBullet.x, percentToNextFrame, Tools.DISPLAYWIDTH);
+                float ypos = ScreenWrap.WrapLerp((float)y, (float)nextBullet.y, percentToNextFrame, Tools.DISPLAYHEIGHT);
                 float rotation = ScreenWrap.WrapLerp((float)this.rotation, (float)nextBullet.rotation, percentToNextFrame, 6.2831f);
                 this.DrawInternal(context, xpos, ypos, rotation);
             }
@@ -203,13 +203,13 @@ namespace Quareno.GameObjects.SkidstarObjects
                 paletteSpriteData //Extra Palette Effect Data
                 );
             bool outLeft = x - sprite.Width / 2 < 0;
-            bool outRight = x + sprite.Width / 2 > 1280f;
+            bool outRight = x + sprite.Width / 2 > Tools.DISPLAYWIDTH;
             bool outTop = y - sprite.Height / 2 < 0;
-            bool outBottom = y + sprite.Height / 2 > 720f;
+            bool outBottom = y + sprite.Height / 2 > Tools.DISPLAYHEIGHT;
             if (outLeft)
             {
                 context.Draw(sprite,
-                    new Vector2(x / xyscale + 1280f, y / xyscale), //position
+                    new Vector2(x / xyscale + Tools.DISPLAYWIDTH, y / xyscale), //position
                     new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                     bulletDrawTint, //color tint
                     rotation / rotationscale, //rotation
@@ -222,7 +222,7 @@ namespace Quareno.GameObjects.SkidstarObjects
                 if (outBottom)
                 {
                     context.Draw(sprite,
-                        new Vector2(x / xyscale + 1280f, y / xyscale - 720f), //position
+                        new Vector2(x / xyscale + Tools.DISPLAYWIDTH, y / xyscale - Tools.DISPLAYHEIGHT), //position
                         new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                         bulletDrawTint, //color tint
                         rotation / rotationscale, //rotation
@@ -233,7 +233,7 @@ namespace Quareno.GameObjects.SkidstarObjects
                         paletteSpriteData //Extra Palette Effect Data
                         );
                     context.Draw(sprite,
-                        new Vector2(x / xyscale, y / xyscale - 720f), //position
+                        new Vector2(x / xyscale, y / xyscale - Tools.DISPLAYHEIGHT), //position
                         new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                         bulletDrawTint, //color tint
                         rotation / rotationscale, //rotation
@@ -247,7 +247,7 @@ namespace Quareno.GameObjects.SkidstarObjects
                 else if (outTop)
                 {
                     context.Draw(sprite,
-                        new Vector2(x / xyscale + 1280f, y / xyscale + 720f), //position
+                        new Vector2(x / xyscale + Tools.DISPLAYWIDTH, y / xyscale + Tools.DISPLAYHEIGHT), //position
                         new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                         bulletDrawTint, //color tint
                         rotation / rotationscale, //rotation
@@ -258,7 +258,7 @@ namespace Quareno.GameObjects.SkidstarObjects
                         paletteSpriteData //Extra Palette Effect Data
                         );
                     context.Draw(sprite,
-                        new Vector2(x / xyscale, y / xyscale + 720f), //position
+                        new Vector2(x / xyscale, y / xyscale + Tools.DISPLAYHEIGHT), //position
                         new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                         bulletDrawTint, //color tint
                         rotation / rotationscale, //rotation
@@ -273,7 +273,7 @@ namespace Quareno.GameObjects.SkidstarObjects
             else if (outRight)
             {
                 context.Draw(sprite,
-                    new Vector2(x / xyscale - 1280f, y / xyscale), //position
+                    new Vector2(x / xyscale - Tools.DISPLAYWIDTH, y / xyscale), //position
                     new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                     bulletDrawTint, //color tint
                     rotation / rotationscale, //rotation
@@ -286,7 +286,7 @@ namespace Quareno.GameObjects.SkidstarObjects
                 if (outBottom)
                 {
                     context.Draw(sprite,
-                        new Vector2(x / xyscale - 1280f, y / xyscale - 720f), //position
+                        new Vector2(x / xyscale - Tools.DISPLAYWIDTH, y / xyscale - Tools.DISPLAYHEIGHT), //position
                         new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                         bulletDrawTint, //color tint
                         rotation / rotationscale, //rotation
@@ -297,7 +297,7 @@ namespace Quareno.GameObjects.SkidstarObjects
                         paletteSpriteData //Extra Palette Effect Data
                         );
                     context.Draw(sprite,
-                        new Vector2(x / xyscale, y / xyscale - 720f), //position
+                        new Vector2(x / xyscale, y / xyscale - Tools.DISPLAYHEIGHT), //position
                         new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                         bulletDrawTint, //color tint
                         rotation / rotationscale, //rotation
@@ -311,7 +311,7 @@ namespace Quareno.GameObjects.SkidstarObjects
                 else if (outTop)
                 {
                     context.Draw(sprite,
-                        new Vector2(x / xyscale - 1280f, y / xyscale + 720f), //position
+                        new Vector2(x / xyscale - Tools.DISPLAYWIDTH, y / xyscale + Tools.DISPLAYHEIGHT), //position
                         new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                         bulletDrawTint, //color tint
                         rotation / rotationscale, //rotation
@@ -322,7 +322,7 @@ namespace Quareno.GameObjects.SkidstarObjects
                         paletteSpriteData //Extra Palette Effect Data
                         );
                     context.Draw(sprite,
-                        new Vector2(x / xyscale, y / xyscale + 720f), //position
+                        new Vector2(x / xyscale, y / xyscale + Tools.DISPLAYHEIGHT), //position
                         new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                         bulletDrawTint, //color tint
                         rotation / rotationscale, //rotation
@@ -337,7 +337,7 @@ namespace Quareno.GameObjects.SkidstarObjects
             else if (outTop)
             {
                 context.Draw(sprite,
-                    new Vector2(x / xyscale, y / xyscale + 720f), //position
+                    new Vector2(x / xyscale, y / xyscale + Tools.DISPLAYHEIGHT), //position
                     new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                     bulletDrawTint, //color tint
                     rotation / rotationscale, //rotation
@@ -351,7 +351,7 @@ namespace Quareno.GameObjects.SkidstarObjects
             else if (outBottom)
             {
                 context.Draw(sprite,
-                    new Vector2(x / xyscale, y / xyscale - 720f), //position
+                    new Vector2(x / xyscale, y / xyscale - Tools.DISPLAYHEIGHT), //position
                     new Rectangle(0, 0, sprite.Width, sprite.Height), //sourcerectangle
                     bulletDrawTint, //color tint
                     rotation / rotationscale, //rotation
@@ -383,8 +383,8 @@ namespace Quareno.GameObjects.SkidstarObjects
                     chargeGraphicModifier = 0;
                 }
 
-                x = ScreenWrap.WrapFix64(x, new FixMath.NET.Fix64(1280));
-                y = ScreenWrap.WrapFix64(y, new FixMath.NET.Fix64(720));
+                x = ScreenWrap.WrapFix64(x, new FixMath.NET.Fix64(Tools.DISPLAYWIDTH));
+                y = ScreenWrap.WrapFix64(y, new FixMath.NET.Fix64(Tools.DISPLAYHEIGHT));
 
                 x += movementVectorX;
                 y += movementVectorY;
