@@ -14,7 +14,6 @@ using Ultraviolet.Content;
 using Ultraviolet.Graphics;
 using Ultraviolet.Graphics.Graphics2D;
 using Ultraviolet.UI;
-using GameTime = Ultraviolet.UltravioletTime;
 
 namespace Quareno.Screens.GameScreens
 {
@@ -97,7 +96,7 @@ namespace Quareno.Screens.GameScreens
         private PaletteEffectSpriteBatch? scalebatch;
 
         [DebuggerNonUserCode]
-        protected override void OnDrawingForeground(GameTime time, SpriteBatch spriteBatch)
+        protected override void OnDrawingForeground(UltravioletTime time, SpriteBatch spriteBatch)
         {
             if (disposing)
                 return;
