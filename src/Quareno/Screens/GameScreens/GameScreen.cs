@@ -171,9 +171,9 @@ namespace Quareno.Screens.GameScreens
         /// <summary>
         /// Set the display viewport (with letterbox adjustment)
         /// </summary>
-        /// <param name="x"></param>
-        /// <param name="y"></param>
-        private void SetViewportSize(int x, int y)
+        /// <param name="windowWidth"></param>
+        /// <param name="windowHeight"></param>
+        private void SetViewportSize(int windowWidth, int windowHeight)
         {
             var graphics = Ultraviolet.GetGraphics();
 
@@ -184,16 +184,16 @@ namespace Quareno.Screens.GameScreens
                 int height = myGameLogic.NativeYResolution();
 
                 float newratio = width / (float)height;
-                int newWidth = x;
+                int newWidth = windowWidth;
                 int newHeight = (int)((newWidth / newratio) + 0.5f);
-                if (newHeight > y)
+                if (newHeight > windowHeight)
                 {
-                    newHeight = y;
+                    newHeight = windowHeight;
                     newWidth = (int)((newHeight * newratio) + 0.5f);
                 }
-                int wRatio = (x / 2) - (newWidth / 2);
-                int hRatio = (y / 2) - (newHeight / 2);
-                graphics.SetViewport(new Viewport(wRatio, hRatio, newWidth, newHeight));
+                int offsetX = (windowWidth / 2) - (newWidth / 2);
+                int offsetY = (windowHeight / 2) - (newHeight / 2);
+                graphics.SetViewport(new Viewport(offsetX, offsetY, newWidth, newHeight));
             }
 
         }
