@@ -107,7 +107,7 @@ namespace Quareno.Screens.UI.Panels
             pheonixClient?.leaveChatChannel();
         }
 
-        private void chatJoins(string key, JToken arg1, JToken arg2)
+        private void chatJoins(string key, JToken currentPresence, JToken joinedPresence)
         {
             uv.QueueWorkItem((o) =>
             {
@@ -116,7 +116,7 @@ namespace Quareno.Screens.UI.Panels
             
         }
 
-        private void chatLeaves(string key, JToken arg1, JToken arg2)
+        private void chatLeaves(string key, JToken currentPresence, JToken leftPresence)
         {
             uv.QueueWorkItem((o) =>
             {
