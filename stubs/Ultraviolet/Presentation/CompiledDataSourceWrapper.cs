@@ -1,5 +1,5 @@
 // Stand-in for Ultraviolet's compiled binding infrastructure (UPF): the base class of the compiled data
-// source wrappers of part 002, the attributes that mark them and the delegates of their fast accessors.
+// source wrappers (Ultraviolet.Presentation.CompiledExpressions), the attributes that mark them and the delegates of their fast accessors.
 using System;
 using System.ComponentModel;
 using System.Globalization;

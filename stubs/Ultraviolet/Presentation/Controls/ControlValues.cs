@@ -1,5 +1,5 @@
-// Stand-in for the value types of Ultraviolet's standard controls (UPF) that their compiled wrappers in
-// part 002 name. The stand-in lays nothing out and styles nothing, so these only carry the values set.
+// Stand-in for the value types of Ultraviolet's standard controls (UPF) that their compiled wrappers
+// name. The stand-in lays nothing out and styles nothing, so these only carry the values set.
 using System.Collections.Generic;
 
 namespace Ultraviolet.Presentation.Controls
