@@ -1336,7 +1336,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
 		/// <summary>
 		/// A setter for compiled expression "{{IsDropDownOpen}}".
 		/// </summary>
-		public static readonly DataBindingSetter<System.Boolean> __Set__UPF_Expression0 = (vm, value) => ((__Wrapper_ComboBox_4868396456bf4176a442137c5d5f6daa)vm).__UPF_Expression0 = (System.Boolean)value;
+		public static readonly DataBindingSetter<System.Boolean> __Set__UPF_Expression0 = (vm, value) => ((__Wrapper_ComboBox_4868396456bf4176a442137c5d5f6daa)vm).__UPF_Expression0 = value;
 
 		/// <summary>
 		/// A getter for compiled expression "{{SelectionBoxItem}}".

@@ -831,9 +831,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression0"/>
         public static readonly DataBindingGetter<double> __Get__UPF_Expression0 = (vm) =>
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-            var result = obj.__UPF_Expression0;
-            return result;
+            return ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression0;
         };
 
         /// <summary>
@@ -855,8 +853,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression0"/>
         public static readonly DataBindingSetter<double> __Set__UPF_Expression0 = (vm, value) => 
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-           obj. __UPF_Expression0 = (double)value;
+            ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression0 = value;
         };
 
         /// <summary>
@@ -865,9 +862,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression1"/>
         public static readonly DataBindingGetter<Visibility> __Get__UPF_Expression1 = (vm) =>
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-            var result = obj.__UPF_Expression1;
-            return result;
+            return ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression1;
         };
 
         /// <summary>
@@ -888,9 +883,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression2"/>
         public static readonly DataBindingGetter<bool> __Get__UPF_Expression2 = (vm) =>
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-            var result = obj.__UPF_Expression2;
-            return result;
+            return ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression2;
         };
 
         /// <summary>
@@ -912,8 +905,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression2"/>
         public static readonly DataBindingSetter<bool> __Set__UPF_Expression2 = (vm, value) => 
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-           obj. __UPF_Expression2 = (bool)value;
+            ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression2 = value;
         };
 
         /// <summary>
@@ -922,9 +914,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression3"/>
         public static readonly DataBindingGetter<double> __Get__UPF_Expression3 = (vm) =>
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-            var result = obj.__UPF_Expression3;
-            return result;
+            return ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression3;
         };
 
         /// <summary>
@@ -946,8 +936,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression3"/>
         public static readonly DataBindingSetter<double> __Set__UPF_Expression3 = (vm, value) => 
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-           obj. __UPF_Expression3 = (double)value;
+            ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression3 = value;
         };
 
         /// <summary>
@@ -956,9 +945,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression4"/>
         public static readonly DataBindingGetter<double> __Get__UPF_Expression4 = (vm) =>
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-            var result = obj.__UPF_Expression4;
-            return result;
+            return ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression4;
         };
 
         /// <summary>
@@ -980,8 +967,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression4"/>
         public static readonly DataBindingSetter<double> __Set__UPF_Expression4 = (vm, value) => 
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-           obj. __UPF_Expression4 = (double)value;
+            ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression4 = value;
         };
 
         /// <summary>
@@ -990,9 +976,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression5"/>
         public static readonly DataBindingGetter<double> __Get__UPF_Expression5 = (vm) =>
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-            var result = obj.__UPF_Expression5;
-            return result;
+            return ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression5;
         };
 
         /// <summary>
@@ -1014,8 +998,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression5"/>
         public static readonly DataBindingSetter<double> __Set__UPF_Expression5 = (vm, value) => 
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-           obj. __UPF_Expression5 = (double)value;
+            ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression5 = value;
         };
 
         /// <summary>
@@ -1024,9 +1007,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression6"/>
         public static readonly DataBindingGetter<double> __Get__UPF_Expression6 = (vm) =>
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-            var result = obj.__UPF_Expression6;
-            return result;
+            return ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression6;
         };
 
         /// <summary>
@@ -1048,8 +1029,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression6"/>
         public static readonly DataBindingSetter<double> __Set__UPF_Expression6 = (vm, value) => 
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-           obj. __UPF_Expression6 = (double)value;
+            ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression6 = value;
         };
 
         /// <summary>
@@ -1058,9 +1038,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression7"/>
         public static readonly DataBindingGetter<double> __Get__UPF_Expression7 = (vm) =>
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-            var result = obj.__UPF_Expression7;
-            return result;
+            return ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression7;
         };
 
         /// <summary>
@@ -1082,8 +1060,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression7"/>
         public static readonly DataBindingSetter<double> __Set__UPF_Expression7 = (vm, value) => 
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-           obj. __UPF_Expression7 = (double)value;
+            ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression7 = value;
         };
 
         /// <summary>
@@ -1092,9 +1069,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression8"/>
         public static readonly DataBindingGetter<Single> __Get__UPF_Expression8 = (vm) =>
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-            var result = obj.__UPF_Expression8;
-            return result;
+            return ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression8;
         };
 
         /// <summary>
@@ -1115,9 +1090,7 @@ namespace Ultraviolet.Presentation.CompiledExpressions
         /// <seealso cref="__UPF_Expression9"/>
         public static readonly DataBindingGetter<Visibility> __Get__UPF_Expression9 = (vm) =>
         {
-            var obj = (__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm;
-            var result = obj.__UPF_Expression9;
-            return result;
+            return ((__Wrapper_VSlider_e3ae7ed5e4b141b1aed22a59998f9c53)vm).__UPF_Expression9;
         };
 
         /// <summary>
