@@ -69,5 +69,17 @@ namespace Quareno.Tests
             Assert.Equal(0b101_00000, BitShift.ReadSingleByteFromArray(packet, 3, 3));
             Assert.Equal(new byte[] { 0xA7, 0xC0 }, BitShift.ReadFromArray(packet, 6, 10));
         }
+
+        [Fact]
+        public void ClonedRandomDrawsTheSameNumbersAsTheOriginal()
+        {
+            var original = new ClonableRandom(7);
+            original.Next(10);
+            var clone = original.Clone();
+
+            var fromOriginal = new[] { original.Next(1000), original.Next(), original.NextDouble() };
+            var fromClone = new[] { clone.Next(1000), clone.Next(), clone.NextDouble() };
+            Assert.Equal(fromOriginal, fromClone);
+        }
     }
 }
